@@ -18,6 +18,8 @@ namespace WinRay {
         private float y;
         private bool quick;
         private int path_count;
+        // The resolution of the render in progress, as Raytrace gave it to the camera.
+        private int res;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.NumericUpDown resUpDown;
         private System.Windows.Forms.CheckBox textureCheck;
@@ -102,6 +104,77 @@ namespace WinRay {
             frame = 1;
             Raytrace(sender, e);
             
+        }
+
+        private void button1_Click(object sender, System.EventArgs e) {
+            if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                LoadScene(openFileDialog1.FileName);
+        }
+
+        private unsafe void LoadScene(string fileName) {
+            Scene* scene = _scene;
+            Camera* camera = _camera;
+            float focal = 0;
+            System.IntPtr name = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(fileName);
+            int error = Module.gg((sbyte*)name, &scene, &camera, &focal);
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(name);
+            // On an error the module leaves both pointers as they were, so the previous scene stays.
+            if (error != 0) {
+                string[] reasons = { "", "cannot be opened", "cannot be read as an Inventor scene", "has no PerspectiveCamera" };
+                System.Windows.Forms.MessageBox.Show(fileName + " " + reasons[error] + ".", "Open scene");
+                return;
+            }
+            _scene = scene;
+            _camera = camera;
+            focalUpDown.Value = System.Math.Max(focalUpDown.Minimum, System.Math.Min(focalUpDown.Maximum, (decimal)focal));
+        }
+
+        private unsafe void Raytrace(object sender, System.EventArgs e) {
+            if (_scene == null)
+                return;
+            int depth, n;
+            // Both texts have to be whole numbers of at least 1, or nothing is traced.
+            if (!int.TryParse(ray_text.Text, out depth) || depth < 1) {
+                System.Windows.Forms.MessageBox.Show("The ray depth has to be a whole number of 1 or more.", "Render");
+                return;
+            }
+            if (!int.TryParse(aa_text.Text, out n) || n < 1) {
+                System.Windows.Forms.MessageBox.Show("The samples per side have to be a whole number of 1 or more.", "Render");
+                return;
+            }
+            // The first f-stop is the pinhole; the others read "f/N".
+            float fnumber = (fstopCombo.SelectedIndex == 0) ? 0 : float.Parse(fstopCombo.Text.Substring(2), System.Globalization.CultureInfo.InvariantCulture);
+            res = (int)resUpDown.Value;
+            Module.fv(_camera, res);
+            Module.fw(_camera, depth, n, antialiasCheck.Checked ? 1 : 0, jitteredRadio.Checked ? 1 : (randomRadio.Checked ? 2 : 0),
+                tentRadio.Checked ? 1 : (mnRadio.Checked ? 2 : 0), !jitterShadowCheck.Checked ? 0 : (tentShadowRadio.Checked ? 2 : 1),
+                textureCheck.Checked ? 1 : 0, (float)focalUpDown.Value, fnumber);
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(drawing))
+                g.Clear(System.Drawing.Color.Black);
+            sl = 0;
+            sl_last = 0;
+            timer2.Enabled = false;
+            timer1.Enabled = true;
+            drawPanel.Invalidate();
+        }
+
+        private unsafe void timer1_Tick(object sender, System.EventArgs e) {
+            // Scan lines are traced in bursts of about 500 clock units, as in timer2_Tick.
+            int limit = (int)(Module.clock() + 500.0);
+            int shown = sl_last;
+            while (sl < res && Module.clock() < limit) {
+                shown = Module.ge(_camera, _scene, drawing, sl);
+                sl++;
+            }
+            // Only the rows written since the last tick are repainted.
+            drawPanel.Invalidate(new System.Drawing.Rectangle(0, sl_last, res, shown - sl_last));
+            sl_last = shown;
+            if (sl >= res) {
+                timer1.Enabled = false;
+                // The progressive pass adds one sample to one pixel a call.
+                path_count = (int)samplesUpDown.Value * res * res;
+                timer2.Enabled = path_count > 0;
+            }
         }
 
         private unsafe void timer2_Tick(object sender, System.EventArgs e) {

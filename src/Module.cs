@@ -13,16 +13,19 @@ namespace WinRay
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
+		[DllImport("Inventor", EntryPoint = "SbPList_copy")]
 		public static extern unsafe SbPList* hv(SbPList* p0, 
 			SbPList* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "cc_string_set_string")]
 		public static extern unsafe void cc_string_set_string(
 			cc_string* p0, cc_string* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "cc_string_construct")]
 		public static extern unsafe void cc_string_construct(cc_string* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -37,6 +40,7 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoInput_destruct")]
 		public static extern unsafe void hy(SoInput* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -45,10 +49,12 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoBase_ref")]
 		public static extern unsafe void ia(SoBase* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoDB_readAll")]
 		public static extern unsafe SoSeparator* ib(SoInput* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -57,6 +63,7 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoInput_openFile")]
 		public static extern unsafe int ic(SoInput* p0, sbyte* p1, 
 			int p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
@@ -67,6 +74,7 @@ namespace WinRay
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
+		[DllImport("Inventor", EntryPoint = "SoInput_construct")]
 		public static extern unsafe SoInput* ig(SoInput* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -80,25 +88,30 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "crt_rand")]
 		public static extern int rand();
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoPerspectiveCamera_getClassTypeId")]
 		public static extern unsafe SoType* ii(SoType* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
+		[DllImport("Inventor", EntryPoint = "SbVec3f_construct")]
 		public static extern unsafe SbVec3f* cv(SbVec3f* p0, 
 			float p1, float p2, float p3);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SbRotation_multVec")]
 		public static extern unsafe void ij(SbRotation* p0, 
 			SbVec3f* p1, SbVec3f* p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoShape_getClassTypeId")]
 		public static extern unsafe SoType* ik(SoType* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -108,50 +121,62 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoSphere_getClassTypeId")]
 		public static extern unsafe SoType* im(SoType* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoCube_getClassTypeId")]
 		public static extern unsafe SoType* io(SoType* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "crt_new")]
 		public static extern unsafe void* @new(uint p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoDB_init")]
 		public static extern void ip();
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "crt_delete")]
 		public static extern unsafe void delete(void* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SbPList_expand")]
 		public static extern unsafe void iq(SbPList* p0, int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoField_evaluate")]
 		public static extern unsafe void ir(SoField* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoCallbackAction_destruct")]
 		public static extern unsafe void it(SoCallbackAction* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoSearchAction_destruct")]
 		public static extern unsafe void iu(SoSearchAction* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoLight_getClassTypeId")]
 		public static extern unsafe SoType* iv(SoType* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoSearchAction_getPath")]
 		public static extern unsafe SoPath* ix(SoSearchAction* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoPointLight_getClassTypeId")]
 		public static extern unsafe SoType* iy(SoType* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -161,6 +186,7 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoPath_getTail")]
 		public static extern unsafe SoNode* ja(SoPath* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -170,38 +196,45 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoAction_apply")]
 		public static extern unsafe void jc(SoAction* p0, 
 			SoNode* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoSearchAction_setInterest")]
 		public static extern unsafe void jd(SoSearchAction* p0, 
 			int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoDirectionalLight_getClassTypeId")]
 		public static extern unsafe SoType* je(SoType* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoSearchAction_setType")]
 		public static extern unsafe void jf(SoSearchAction* p0, SoType p1, 
 			int p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
+		[DllImport("Inventor", EntryPoint = "SoSearchAction_construct")]
 		public static extern unsafe SoSearchAction* jg(
 			SoSearchAction* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
+		[DllImport("Inventor", EntryPoint = "SoCallbackAction_construct")]
 		public static extern unsafe SoCallbackAction* jh(
 			SoCallbackAction* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
+		[DllImport("Inventor", EntryPoint = "SbPList_construct")]
 		public static extern unsafe SbPList* hv(SbPList* p0, 
 			int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
@@ -215,27 +248,33 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoLazyElement_getTransparency")]
 		public static extern unsafe float jk(SoState* p0, int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoLazyElement_getShininess")]
 		public static extern unsafe float jl(SoState* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoLazyElement_getAmbient")]
 		public static extern unsafe SbColor* jm(SoState* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoLazyElement_getEmissive")]
 		public static extern unsafe SbColor* jn(SoState* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoLazyElement_getDiffuse")]
 		public static extern unsafe SbColor* jo(SoState* p0, 
 			int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoLazyElement_getSpecular")]
 		public static extern unsafe SbColor* jp(SoState* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -255,6 +294,7 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoCallbackAction_getModelMatrix")]
 		public static extern unsafe SbMatrix* jt(SoCallbackAction* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -303,6 +343,7 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoCallbackAction_getTextureImage")]
 		public static extern unsafe byte* ke(SoCallbackAction* p0, 
 			SbVec2s* p1, int* p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
@@ -320,6 +361,7 @@ namespace WinRay
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
+		[DllImport("Inventor", EntryPoint = "SbColor_construct")]
 		public static extern unsafe SbColor* kh(SbColor* p0, 
 			float p1, float p2, float p3);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
@@ -444,6 +486,7 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoAction_getState")]
 		public static extern unsafe SoState* lh(SoAction* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -452,29 +495,35 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoBase_isOfType")]
 		public static extern unsafe int lj(SoBase* p0, SoType p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoSFEnum_setValue")]
 		public static extern unsafe void lk(SoSFEnum* p0, int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoSFFloat_setValue")]
 		public static extern unsafe void ll(SoSFFloat* p0, 
 			float p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoSFUShort_setValue")]
 		public static extern unsafe void lm(SoSFUShort* p0, 
 			ushort p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoMFColor_setValue")]
 		public static extern unsafe void ln(SoMFColor* p0, 
 			SbColor* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SoMFFloat_setValue")]
 		public static extern unsafe void lo(SoMFFloat* p0, 
 			float p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
@@ -490,16 +539,19 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SbMatrix_multVecMatrix")]
 		public static extern unsafe void lq(SbMatrix* p0, 
 			SbVec3f* p1, SbVec3f* p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SbMatrix_multDirMatrix")]
 		public static extern unsafe void lr(SbMatrix* p0, 
 			SbVec3f* p1, SbVec3f* p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SbVec3f_dot")]
 		public static extern unsafe float ls(SbVec3f* p0, 
 			SbVec3f* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
@@ -509,29 +561,35 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SbVec3f_normalize")]
 		public static extern unsafe float lu(SbVec3f* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SbVec3f_scale")]
 		public static extern unsafe SbVec3f* lv(SbVec3f* p0, 
 			float p1, SbVec3f* p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("libm.so.6")]
 		public static extern double sqrt(double p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SbVec3f_add")]
 		public static extern unsafe SbVec3f* lw(SbVec3f* p0, 
 			SbVec3f* p1, SbVec3f* p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SbMatrix_inverse")]
 		public static extern unsafe SbMatrix* lx(SbMatrix* p0, 
 			SbMatrix* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SbMatrix_transpose")]
 		public static extern unsafe SbMatrix* ly(SbMatrix* p0, 
 			SbMatrix* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
@@ -542,6 +600,7 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SbVec3f_multiplyAssign")]
 		public static extern unsafe SbVec3f* ma(SbVec3f* p0, 
 			float p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
@@ -564,11 +623,13 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SbVec3f_subtract")]
 		public static extern unsafe SbVec3f* mc(SbVec3f* p0, 
 			SbVec3f* p1, SbVec3f* p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("libm.so.6")]
 		public static extern double fabs(double p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -599,6 +660,7 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("libm.so.6")]
 		public static extern double tan(double p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -608,15 +670,18 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "SbVec3f_addAssign")]
 		public static extern unsafe SbVec3f* mi(SbVec3f* p0, 
 			SbVec3f* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("libm.so.6")]
 		public static extern double cos(double p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("libm.so.6")]
 		public static extern double sin(double p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -626,28 +691,34 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("libm.so.6")]
 		public static extern double acos(double p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "crt_clock")]
 		public static extern int clock();
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "std_String_base_Xran")]
 		public static extern unsafe void mk(std._String_base* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("libc")]
 		public static extern unsafe void* memcpy(void* p0, void* p1, 
 			uint p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("libc")]
 		public static extern unsafe void* memmove(void* p0, void* p1, 
 			uint p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("Inventor", EntryPoint = "std_String_base_Xlen")]
 		public static extern unsafe void ml(std._String_base* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -685,11 +756,16 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		[DllImport("libc")]
 		public static extern unsafe void free(void* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		public static extern uint _WinMainCRTStartup();
+		[System.Security.SuppressUnmanagedCodeSecurity()]
+		[DllImport("Inventor", EntryPoint = "SoCallbackAction_addPreCallback")]
+		public static extern unsafe void mp(SoCallbackAction* p0, SoType p1, 
+			SoCallbackActionCB p2, void* p3);
         // End P/Invokes
         // Begin wrappers
         public static float acosf(float _X) {
@@ -788,6 +864,14 @@ namespace WinRay
         }
         
         /// <summary>
+        /// Appends item to the list. Asking cz for the slot at the count grows the list by one.
+        /// </summary>
+        public static unsafe void cx(SbPList* d, 
+            void* item) {
+            *(cz(d, cy(d))) = item;
+        }
+        
+        /// <summary>
         /// The element count is the int at offset 4 of the list.
         /// </summary>
         public static unsafe int cy(SbPList* d) {
@@ -803,9 +887,8 @@ namespace WinRay
             int index) {
             if (index >= cy(d))
                 iq(d, index + 1);
-            // Slots are read from the array pointer stored at offset 8, 4 bytes apart. This layout
-            // assumes 32-bit pointers.
-            void** __retval = (&(*((void**)(*((nint*)((nint)((byte*)d) + 8)) + index * 4))));
+            // Slots are read from the array pointer stored at offset 8, one pointer size apart.
+            void** __retval = (&(*((void**)(*((nint*)((nint)((byte*)d) + 8)) + index * sizeof(nint)))));
             return (__retval);
         }
         
@@ -1005,6 +1088,13 @@ namespace WinRay
             return (__retval);
         }
         
+        /// <summary>
+        /// Adds a reference to the locale implementation that the int handle names. No facet table
+        /// stands behind the handle in this build, so there is nothing to count.
+        /// </summary>
+        public static void eb(int _Ptr) {
+        }
+        
         [SpecialName()]
         public static unsafe std.locale* ec(std.locale* d, 
             std.locale* _Right) {
@@ -1076,6 +1166,25 @@ namespace WinRay
         }
         
         /// <summary>
+        /// Maps randFloat onto [0, 1].
+        /// </summary>
+        public static float eh() {
+            float __retval = (float)((randFloat() + 1) * 0.5F);
+            return (__retval);
+        }
+        
+        /// <summary>
+        /// A random point of the unit disk, by rejection from the square that randFloat covers.
+        /// </summary>
+        public static unsafe void ei(float* x, 
+            float* y) {
+            do {
+                *x = randFloat();
+                *y = randFloat();
+            } while ((*x) * (*x) + (*y) * (*y) > 1);
+        }
+        
+        /// <summary>
         /// The shown single-argument cv returns its pointer unchanged, so neither vector is
         /// written.
         /// </summary>
@@ -1098,6 +1207,12 @@ namespace WinRay
         public static unsafe SbVec3f* el(Ray* d) {
             SbVec3f* __retval = (SbVec3f*)d;
             return (__retval);
+        }
+        
+        public static unsafe void em(Ray* d, 
+            SbVec3f* origin, SbVec3f* direction) {
+            *el(d) = *origin;
+            *ek(d) = *direction;
         }
         
         /// <summary>
@@ -1124,6 +1239,154 @@ namespace WinRay
         public static unsafe void et(Object3d* d, 
             float transparency) {
             *((float*)((nint)((byte*)d) + 44)) = (float)((float)transparency);
+        }
+        
+        /// <summary>
+        /// Intersects the object-space ray r with the sphere of the radius at offset 208, centred on
+        /// the origin. Writes the parameter, the object-space point and normal into h; a hit closer
+        /// than 1e-4 is not taken, so a ray leaving the surface does not find it again.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe bool eu(Sphere* d, 
+            Ray* r, Hit* h) {
+            float radius = *((float*)((nint)((byte*)d) + 208));
+            float a = ls(ek(r), ek(r));
+            float b = ls(el(r), ek(r));
+            float disc = b * b - a * (ls(el(r), el(r)) - radius * radius);
+            if (disc < 0)
+                return false;
+            float t = (-b - sqrtf(disc)) / a;
+            if (t <= 1e-4F)
+                t = (-b + sqrtf(disc)) / a;
+            if (t <= 1e-4F)
+                return false;
+            SbVec3f* q = (SbVec3f*)((nint)((byte*)h) + 36);
+            *((float*)((nint)((byte*)h) + 28)) = t;
+            *((int*)((nint)((byte*)h) + 32)) = -1;
+            lv(q, t, ek(r));
+            lw(q, el(r), q);
+            lv((SbVec3f*)((nint)((byte*)h) + 16), 1 / radius, q);
+            return true;
+        }
+        
+        /// <summary>
+        /// Intersects the object-space ray r with the cube, one fd slab per axis against half the
+        /// width, height and depth at offsets 208, 212 and 216. The entry face is taken, or the exit
+        /// face when the ray starts inside; the face number is axis * 2, + 1 on the positive side.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe bool ev(Cube* d, 
+            Ray* r, Hit* h) {
+            float tn = -1e30F, tf = 1e30F;
+            int axisIn = 0, axisOut = 0;
+            for (int i = 0; i < 3; i++) {
+                float half = (*((float*)((nint)((byte*)d) + 208 + i * 4))) / 2;
+                float t1 = -1e30F, t2 = 1e30F;
+                if (!fd(d, *cw(el(r), i), *cw(ek(r), i), -half, half, &t1, &t2))
+                    return false;
+                if (t1 > tn) {
+                    tn = t1;
+                    axisIn = i;
+                }
+                if (t2 < tf) {
+                    tf = t2;
+                    axisOut = i;
+                }
+            }
+            if (tn > tf || tf <= 1e-4F)
+                return false;
+            if (tn <= 1e-4F) {
+                tn = tf;
+                axisIn = axisOut;
+            }
+            SbVec3f* q = (SbVec3f*)((nint)((byte*)h) + 36);
+            lv(q, tn, ek(r));
+            lw(q, el(r), q);
+            float side = (*cw(q, axisIn) < 0) ? -1.0F : 1.0F;
+            *((float*)((nint)((byte*)h) + 28)) = tn;
+            *((int*)((nint)((byte*)h) + 32)) = axisIn * 2 + ((side > 0) ? 1 : 0);
+            cv((SbVec3f*)((nint)((byte*)h) + 16), (axisIn == 0) ? side : 0, (axisIn == 1) ? side : 0, (axisIn == 2) ? side : 0);
+            return true;
+        }
+        
+        /// <summary>
+        /// Finds where the world ray r meets the object: the ray is moved into object space by the
+        /// inverse model matrix at offset 124, and the point and normal are moved back into world
+        /// space, the normal by the transposed inverse.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe bool ew(Object3d* d, 
+            Ray* r, Hit* h) {
+            Ray o = *r;
+            SbMatrix* inverse = (SbMatrix*)((nint)((byte*)d) + 124);
+            en(&o, inverse);
+            bool hit = ((*((int*)d)) == 1) ? eu((Sphere*)d, &o, h) : ev((Cube*)d, &o, h);
+            if (!hit)
+                return false;
+            SbMatrix transposed;
+            lq((SbMatrix*)((nint)((byte*)d) + 60), (SbVec3f*)((nint)((byte*)h) + 36), (SbVec3f*)((nint)((byte*)h) + 4));
+            lr(ly(inverse, &transposed), (SbVec3f*)((nint)((byte*)h) + 16), (SbVec3f*)((nint)((byte*)h) + 16));
+            lu((SbVec3f*)((nint)((byte*)h) + 16));
+            return true;
+        }
+        
+        /// <summary>
+        /// Writes the diffuse colour at the hit into kd: the colour at offset 4, modulated by the
+        /// texture at offset 200 when the camera's texture setting is on. A sphere maps longitude
+        /// and latitude onto the image, a cube maps each face whole.
+        /// </summary>
+        public static unsafe void ex(Camera* c, 
+            Object3d* d, Hit* h, SbColor* kd) {
+            *kd = *((SbColor*)((nint)((byte*)d) + 4));
+            byte* image = (byte*)(*((nint*)((nint)((byte*)d) + 200)));
+            if ((*((int*)((nint)((byte*)c) + 56))) == 0 || image == null)
+                return;
+            SbVec3f* q = (SbVec3f*)((nint)((byte*)h) + 36);
+            float s, t;
+            if ((*((int*)d)) == 1) {
+                float radius = *((float*)((nint)((byte*)d) + 208));
+                float rxz = sqrtf(*cw(q, 0) * *cw(q, 0) + *cw(q, 2) * *cw(q, 2));
+                t = 1 - acosf(Math.Max(-1, Math.Min(1, *cw(q, 1) / radius))) / (float)Math.PI;
+                s = (rxz > 0) ? acosf(Math.Max(-1, Math.Min(1, *cw(q, 2) / rxz))) / (2 * (float)Math.PI) : 0;
+                if (*cw(q, 0) < 0)
+                    s = 1 - s;
+            } // End of conditional section
+            else {
+                // The face's two other axes: x faces use z and y, y faces x and z, z faces x and y.
+                int axis = (*((int*)((nint)((byte*)h) + 32))) / 2;
+                int ua = (axis == 0) ? 2 : 0, va = (axis == 1) ? 2 : 1;
+                s = *cw(q, ua) / *((float*)((nint)((byte*)d) + 208 + ua * 4)) + 0.5F;
+                t = *cw(q, va) / *((float*)((nint)((byte*)d) + 208 + va * 4)) + 0.5F;
+            }
+            int w = *((short*)((nint)((byte*)d) + 188)), ht = *((short*)((nint)((byte*)d) + 190));
+            int nc = *((int*)((nint)((byte*)d) + 192));
+            int px = Math.Max(0, Math.Min(w - 1, (int)(s * w))), py = Math.Max(0, Math.Min(ht - 1, (int)(t * ht)));
+            byte* texel = image + (py * w + px) * nc;
+            for (int k = 0; k < 3; k++)
+                *cw((SbVec3f*)kd, k) *= texel[(nc < 3) ? 0 : k] / 255.0F;
+        }
+        
+        /// <summary>
+        /// Fills the Object3d from the callback action's state: the material colours, shininess and
+        /// transparency, the model matrix and its inverse, and a copy of the texture image in force.
+        /// </summary>
+        public static unsafe void ey(Object3d* d, 
+            SoCallbackAction* a) {
+            SoState* state = lh((SoAction*)a);
+            *((SbColor*)((nint)((byte*)d) + 4)) = *jo(state, 0);
+            *((SbColor*)((nint)((byte*)d) + 16)) = *jp(state);
+            *((SbColor*)((nint)((byte*)d) + 28)) = *jm(state);
+            *((SbColor*)((nint)((byte*)d) + 48)) = *jn(state);
+            es(d, jl(state));
+            et(d, jk(state, 0));
+            *((SbMatrix*)((nint)((byte*)d) + 60)) = *jt(a);
+            lx((SbMatrix*)((nint)((byte*)d) + 60), (SbMatrix*)((nint)((byte*)d) + 124));
+            SbVec2s* size = (SbVec2s*)((nint)((byte*)d) + 188);
+            byte* image = ke(a, size, (int*)((nint)((byte*)d) + 192));
+            if (image != null) {
+                uint bytes = (uint)(*((short*)size) * *((short*)((nint)((byte*)size) + 2)) * *((int*)((nint)((byte*)d) + 192)));
+                *((nint*)((nint)((byte*)d) + 200)) = (nint)memcpy(@new(bytes), image, bytes);
+            }
         }
         
         /// <summary>
@@ -1165,6 +1428,15 @@ namespace WinRay
         
         public static unsafe void ff(Light* d, 
             SbVec3f* t, SbRotation* r, SbVec3f* s) {
+        }
+        
+        /// <summary>
+        /// One coordinate of a soft-shadow offset around a light 1 unit across: spread evenly for the
+        /// box setting (1) and with a triangle distribution for the tent setting (2) at offset 52.
+        /// </summary>
+        public static unsafe float fg(Camera* c) {
+            float __retval = ((*((int*)((nint)((byte*)c) + 52))) == 1) ? 0.5F * randFloat() : 0.25F * (randFloat() + randFloat());
+            return (__retval);
         }
         
         public static unsafe float fh(Light* d, 
@@ -1246,11 +1518,245 @@ namespace WinRay
         }
         
         /// <summary>
+        /// Starts both walks at 0 and sets up the empty object and light lists.
+        /// </summary>
+        [SpecialName()]
+        public static unsafe Scene* fr(Scene* d) {
+            *((int*)d) = 0;
+            *((int*)((nint)((byte*)d) + 4)) = 0;
+            hv((SbPList*)((nint)((byte*)d) + 8), 4);
+            hv((SbPList*)((nint)((byte*)d) + 36), 4);
+            Scene* __retval = d;
+            return (__retval);
+        }
+        
+        /// <summary>
+        /// Finds the nearest object on the ray. The hit's int at offset 0 is the object's index, or
+        /// -1 when the ray meets nothing.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe bool fs(Scene* d, 
+            Ray* r, Hit* h) {
+            Hit candidate;
+            int count = cy((SbPList*)((nint)((byte*)d) + 8));
+            *((int*)h) = -1;
+            for (int i = 0; i < count; i++) {
+                // fm is only called while a next object exists, since it grows the list past the end.
+                Object3d** o = (i == 0) ? fl(d) : fm(d);
+                if (ew(*o, r, &candidate) && (*((int*)h) < 0 || *((float*)((nint)((byte*)&candidate) + 28)) < *((float*)((nint)((byte*)h) + 28)))) {
+                    *h = candidate;
+                    *((int*)h) = i;
+                }
+            }
+            return (*((int*)h) >= 0);
+        }
+        
+        /// <summary>
+        /// Aims a shadow ray from p at the light, writes its unit direction into dir and returns the
+        /// share of the light that gets through: each object before the light lets its transparency
+        /// through. With shadow jitter on, a point light is aimed at a point around it.
+        /// </summary>
+        public static unsafe float ft(Camera* c, 
+            Scene* d, Light* l, SbVec3f* p, SbVec3f* dir) {
+            float dist = 1e30F;
+            if ((*((int*)l)) == 1) {
+                SbVec3f target = *((SbVec3f*)((nint)((byte*)l) + 16));
+                if ((*((int*)((nint)((byte*)c) + 52))) != 0)
+                    for (int k = 0; k < 3; k++)
+                        *cw(&target, k) += fg(c);
+                mc(dir, &target, p);
+                dist = lu(dir);
+            } // End of conditional section
+            else
+                lv(dir, -1, (SbVec3f*)((nint)((byte*)l) + 16));
+            Ray shadow;
+            Hit h;
+            em(&shadow, p, dir);
+            float trans = 1;
+            int count = cy((SbPList*)((nint)((byte*)d) + 8));
+            for (int i = 0; i < count && trans > 0; i++) {
+                Object3d** o = (i == 0) ? fl(d) : fm(d);
+                if (ew(*o, &shadow, &h) && *((float*)((nint)((byte*)&h) + 28)) < dist)
+                    trans *= *((float*)((nint)((byte*)*o) + 44));
+            }
+            return (trans);
+        }
+        
+        /// <summary>
+        /// Traces the ray and writes the colour it brings back into color: black where it meets
+        /// nothing; else emissive + ambient + for each light the diffuse and Phong specular terms,
+        /// then, while depth is above 1, the reflection weighted by the specular colour and the
+        /// transparency's share of the ray going on through. With bounce set, one cosine-weighted
+        /// diffuse bounce adds the light that other objects reflect.
+        /// </summary>
+        public static unsafe void fu(Camera* c, 
+            Scene* d, Ray* r, int depth, int bounce, SbColor* color) {
+            Hit h;
+            SbColor kd, more;
+            SbVec3f view, p, dir;
+            Ray next;
+            kh(color, 0, 0, 0);
+            gn(&h);
+            if (!fs(d, r, &h))
+                return;
+            Object3d* o = *((Object3d**)cz((SbPList*)((nint)((byte*)d) + 8), *((int*)&h)));
+            SbVec3f* n = (SbVec3f*)((nint)((byte*)&h) + 16);
+            SbColor* specular = (SbColor*)((nint)((byte*)o) + 16);
+            lv(&view, -1, ek(r));
+            lu(&view);
+            // The normal is turned towards the viewer, so the inside of an object is lit as well.
+            if (ls(n, &view) < 0)
+                lv(n, -1, n);
+            ex(c, o, &h, &kd);
+            lw((SbVec3f*)color, (SbVec3f*)((nint)((byte*)o) + 48), (SbVec3f*)((nint)((byte*)o) + 28));
+            lv(&p, 1e-3F, n);
+            lw(&p, &p, (SbVec3f*)((nint)((byte*)&h) + 4));
+            int exponent = (int)(*((float*)((nint)((byte*)o) + 40)) * 128);
+            for (int i = 0; i < fp(d); i++) {
+                Light* l = *fq(d, i);
+                float trans = ft(c, d, l, &p, &dir);
+                float nl = ls(n, &dir);
+                if (trans <= 0 || nl <= 0)
+                    continue;
+                // The reflection of the light's direction about the normal, against the view.
+                SbVec3f reflected;
+                lv(&reflected, 2 * nl, n);
+                mc(&reflected, &reflected, &dir);
+                float rv = Math.Max(0, ls(&reflected, &view));
+                for (int k = 0; k < 3; k++)
+                    *cw((SbVec3f*)color, k) += trans * *cw((SbVec3f*)((nint)((byte*)l) + 4), k)
+                        * (*cw((SbVec3f*)&kd, k) * nl + *cw((SbVec3f*)specular, k) * pow(rv, exponent));
+            }
+            if (depth > 1 && ls((SbVec3f*)specular, (SbVec3f*)specular) > 0) {
+                lv(&dir, 2 * ls(n, &view), n);
+                mc(&dir, &dir, &view);
+                em(&next, &p, &dir);
+                fu(c, d, &next, depth - 1, 0, &more);
+                for (int k = 0; k < 3; k++)
+                    *cw((SbVec3f*)color, k) += *cw((SbVec3f*)specular, k) * *cw((SbVec3f*)&more, k);
+            }
+            float transparency = *((float*)((nint)((byte*)o) + 44));
+            if (depth > 1 && transparency > 0) {
+                // The ray goes on from just behind the surface, in the same direction.
+                lv(&p, -1e-3F, n);
+                lw(&p, &p, (SbVec3f*)((nint)((byte*)&h) + 4));
+                em(&next, &p, ek(r));
+                fu(c, d, &next, depth - 1, 0, &more);
+                ma((SbVec3f*)color, 1 - transparency);
+                lv((SbVec3f*)&more, transparency, (SbVec3f*)&more);
+                mi((SbVec3f*)color, (SbVec3f*)&more);
+            }
+            if (bounce != 0) {
+                // The normal plus a random unit vector is a cosine-weighted direction; its weight
+                // cancels against the cosine, leaving the diffuse colour.
+                do {
+                    cv(&dir, randFloat(), randFloat(), randFloat());
+                } while (ls(&dir, &dir) > 1 || ls(&dir, &dir) < 1e-6F);
+                lu(&dir);
+                lw(&dir, &dir, n);
+                if (lu(&dir) < 1e-6F)
+                    return;
+                lv(&p, 1e-3F, n);
+                lw(&p, &p, (SbVec3f*)((nint)((byte*)&h) + 4));
+                em(&next, &p, &dir);
+                fu(c, d, &next, 1, 0, &more);
+                for (int k = 0; k < 3; k++)
+                    *cw((SbVec3f*)color, k) += *cw((SbVec3f*)&kd, k) * *cw((SbVec3f*)&more, k);
+            }
+        }
+        
+        /// <summary>
         /// The resolution is stored at offset 92 unchanged.
         /// </summary>
         public static unsafe void fv(Camera* d, 
             int resolution) {
             *((int*)((nint)((byte*)d) + 92)) = (int)((int)resolution);
+        }
+        
+        /// <summary>
+        /// Takes the Render settings (offsets 32 to 60, n at 96; the lens radius is 1 / the f-number,
+        /// 0 for the pinhole), works out the viewing directions from the orientation and clears the
+        /// sample ring and the progressive sums for the resolution set with fv.
+        /// </summary>
+        public static unsafe void fw(Camera* d, 
+            int depth, int n, int antialias, int pattern, int filter, int shadow, int texture, float focal, float fnumber) {
+            int* settings = (int*)((nint)((byte*)d) + 40);
+            settings[0] = antialias;
+            settings[1] = pattern;
+            settings[2] = filter;
+            settings[3] = shadow;
+            settings[4] = texture;
+            settings[5] = depth;
+            *((int*)((nint)((byte*)d) + 96)) = n;
+            *((float*)((nint)((byte*)d) + 32)) = focal;
+            *((float*)((nint)((byte*)d) + 36)) = (fnumber > 0) ? 1 / fnumber : 0;
+            SbVec3f axis;
+            SbRotation* orientation = (SbRotation*)((nint)((byte*)d) + 12);
+            ij(orientation, cv(&axis, 0, 0, -1), (SbVec3f*)((nint)((byte*)d) + 64));
+            ij(orientation, cv(&axis, 1, 0, 0), (SbVec3f*)((nint)((byte*)d) + 76));
+            ij(orientation, cv(&axis, 0, 1, 0), (SbVec3f*)((nint)((byte*)d) + 100));
+            int res = *((int*)((nint)((byte*)d) + 92));
+            uint rows = (uint)(n * 2 + 6);
+            for (int i = 112; i <= 136; i += 8)
+                if (i != 128)
+                    delete((void*)(*((nint*)((nint)((byte*)d) + i))));
+            *((nint*)((nint)((byte*)d) + 112)) = (nint)@new(rows * (uint)res * 12);
+            *((nint*)((nint)((byte*)d) + 120)) = (nint)@new(rows * (uint)res * 4);
+            *((int*)((nint)((byte*)d) + 128)) = 0;
+            *((nint*)((nint)((byte*)d) + 136)) = (nint)@new((uint)(res * res) * 16);
+        }
+        
+        /// <summary>
+        /// Makes the primary ray through the picture point (sx, sy), in pixels from the top left:
+        /// from the position through the height angle's view; with a lens radius it starts at a
+        /// random point of the lens and passes the point that the centre ray reaches at the focal
+        /// distance. The direction is of unit length.
+        /// </summary>
+        public static unsafe void fx(Camera* d, 
+            float sx, float sy, Ray* r) {
+            int res = *((int*)((nint)((byte*)d) + 92));
+            float h = tanf(*((float*)((nint)((byte*)d) + 28)) / 2);
+            float radius = *((float*)((nint)((byte*)d) + 36));
+            SbVec3f* right = (SbVec3f*)((nint)((byte*)d) + 76);
+            SbVec3f* up = (SbVec3f*)((nint)((byte*)d) + 100);
+            SbVec3f origin = *((SbVec3f*)d), dir, step;
+            lv(&dir, (2 * sx / res - 1) * h, right);
+            lw(&dir, &dir, lv(&step, (1 - 2 * sy / res) * h, up));
+            lw(&dir, &dir, (SbVec3f*)((nint)((byte*)d) + 64));
+            if (radius > 0) {
+                float lx, ly;
+                SbVec3f focus;
+                lv(&focus, *((float*)((nint)((byte*)d) + 32)), &dir);
+                lw(&focus, &focus, &origin);
+                ei(&lx, &ly);
+                lw(&origin, &origin, lv(&step, radius * lx, right));
+                lw(&origin, &origin, lv(&step, radius * ly, up));
+                mc(&dir, &focus, &origin);
+            }
+            lu(&dir);
+            em(r, &origin, &dir);
+        }
+        
+        /// <summary>
+        /// Adds one path-traced sample to the pixel at the cursor (offset 128) and moves the cursor
+        /// on: a random point of the pixel, the lens and shadow jitter in force and one diffuse
+        /// bounce. The pixel's running mean, the scan-line pass included, goes into drawing.
+        /// </summary>
+        public static unsafe void fy(Camera* d, 
+            Scene* s, System.Drawing.Bitmap drawing) {
+            int res = *((int*)((nint)((byte*)d) + 92));
+            int p = *((int*)((nint)((byte*)d) + 128));
+            float* sum = (float*)(*((nint*)((nint)((byte*)d) + 136))) + p * 4;
+            Ray r;
+            SbColor color;
+            fx(d, p % res + eh(), p / res + eh(), &r);
+            fu(d, s, &r, *((int*)((nint)((byte*)d) + 60)), 1, &color);
+            for (int k = 0; k < 3; k++)
+                sum[k] += *cw((SbVec3f*)&color, k);
+            sum[3] += 1;
+            kh(&color, sum[0] / sum[3], sum[1] / sum[3], sum[2] / sum[3]);
+            gf(drawing, p % res, p / res, &color);
+            *((int*)((nint)((byte*)d) + 128)) = (p + 1) % (res * res);
         }
         
         /// <summary>
@@ -1278,11 +1784,224 @@ namespace WinRay
             return (__retval);
         }
         
+        /// <summary>
+        /// Adds the sample's colour, with the filter's weight, into each pixel the filter reaches
+        /// around (sx, sy): colours in the ring at offset 112 (entry fz(row) * res + x * 3), weights
+        /// in the ring at offset 120 (entry ga(row) * res + x).
+        /// </summary>
+        public static unsafe void gb(Camera* d, 
+            SbColor* color, float sx, float sy) {
+            int res = *((int*)((nint)((byte*)d) + 92));
+            float* colours = (float*)(*((nint*)((nint)((byte*)d) + 112)));
+            float* weights = (float*)(*((nint*)((nint)((byte*)d) + 120)));
+            for (int y = (int)sy - 2; y <= (int)sy + 2; y++)
+                for (int x = (int)sx - 2; x <= (int)sx + 2; x++) {
+                    if (x < 0 || y < 0 || x >= res || y >= res)
+                        continue;
+                    float w = gc(d, x + 0.5F - sx) * gc(d, y + 0.5F - sy);
+                    if (w == 0)
+                        continue;
+                    for (int k = 0; k < 3; k++)
+                        colours[fz(d, y) * res + x * 3 + k] += w * *cw((SbVec3f*)color, k);
+                    weights[ga(d, y) * res + x] += w;
+                }
+        }
+        
+        /// <summary>
+        /// The weight of the filter at offset 48 for a sample x pixels from a pixel's centre, along
+        /// one axis: box (0) 1 within half a pixel, tent (1) falling to 0 at 1 pixel, and
+        /// Mitchell-Netravali with B = C = 1/3 (2), negative between 1 and 2 pixels.
+        /// </summary>
+        public static unsafe float gc(Camera* d, 
+            float x) {
+            x = fabsf(x);
+            switch (*((int*)((nint)((byte*)d) + 48))) {
+                case 0:
+                    return (x <= 0.5F) ? 1 : 0;
+                case 1:
+                    return Math.Max(0, 1 - x);
+                default:
+                    if (x < 1)
+                        return (7 * x * x * x - 12 * x * x + 16.0F / 3) / 6;
+                    if (x < 2)
+                        return (-7.0F / 3 * x * x * x + 12 * x * x - 20 * x + 32.0F / 3) / 6;
+                    return 0;
+            }
+        }
+        
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool gd(Camera* d, 
             SbColor* color, SbColor* new_color, int sl, int p) {
             bool __retval = true;
             return (__retval);
+        }
+        
+        /// <summary>
+        /// Traces scan line sl: n x n samples a pixel with antialiasing (on a grid, jittered in the
+        /// grid's cells or at random), else one through the centre. Rows that no later line's
+        /// samples reach any more are written into drawing; returns the first row not yet written.
+        /// </summary>
+        public static unsafe int ge(Camera* d, 
+            Scene* s, System.Drawing.Bitmap drawing, int sl) {
+            int res = *((int*)((nint)((byte*)d) + 92));
+            int* settings = (int*)((nint)((byte*)d) + 40);
+            int n = (settings[0] != 0) ? *((int*)((nint)((byte*)d) + 96)) : 1;
+            int pattern = (settings[0] != 0) ? settings[1] : 0;
+            int lag = (settings[0] != 0) ? settings[2] : 0;
+            Ray r;
+            SbColor color;
+            for (int x = 0; x < res; x++)
+                for (int j = 0; j < n; j++)
+                    for (int i = 0; i < n; i++) {
+                        float sx = x + gj(pattern, i, n);
+                        float sy = sl + gj(pattern, j, n);
+                        fx(d, sx, sy, &r);
+                        fu(d, s, &r, settings[5], 0, &color);
+                        gb(d, &color, sx, sy);
+                    }
+            int last = (sl == res - 1) ? res - 1 : sl - lag;
+            for (int y = Math.Max(0, sl - lag); y <= last; y++) {
+                float* colours = (float*)(*((nint*)((nint)((byte*)d) + 112))) + fz(d, y) * res;
+                float* weights = (float*)(*((nint*)((nint)((byte*)d) + 120))) + ga(d, y) * res;
+                for (int x = 0; x < res; x++) {
+                    float* sum = (float*)(*((nint*)((nint)((byte*)d) + 136))) + (y * res + x) * 4;
+                    float w = (weights[x] != 0) ? weights[x] : 1;
+                    kh((SbColor*)sum, colours[x * 3] / w, colours[x * 3 + 1] / w, colours[x * 3 + 2] / w);
+                    sum[3] = 1;
+                    gf(drawing, x, y, (SbColor*)sum);
+                    colours[x * 3] = colours[x * 3 + 1] = colours[x * 3 + 2] = weights[x] = 0;
+                }
+            }
+            int __retval = last + 1;
+            return (__retval);
+        }
+        
+        /// <summary>
+        /// Where sample i of n lies along one axis of its pixel, from 0 to 1: in the middle of cell
+        /// i (uniform, 0), anywhere in cell i (jittered, 1) or anywhere in the pixel (random, 2).
+        /// </summary>
+        public static float gj(int pattern, 
+            int i, int n) {
+            float __retval = (float)((pattern == 0) ? (i + 0.5F) / n : (pattern == 1) ? (i + eh()) / n : eh());
+            return (__retval);
+        }
+        
+        /// <summary>
+        /// Writes the colour, clamped into 0 to 1, into the pixel of drawing.
+        /// </summary>
+        public static unsafe void gf(System.Drawing.Bitmap drawing, 
+            int x, int y, SbColor* color) {
+            int* c = stackalloc int[3];
+            for (int k = 0; k < 3; k++)
+                c[k] = (int)(Math.Max(0, Math.Min(1, *cw((SbVec3f*)color, k))) * 255 + 0.5F);
+            drawing.SetPixel(x, y, System.Drawing.Color.FromArgb(c[0], c[1], c[2]));
+        }
+        
+        /// <summary>
+        /// Reads the Inventor file into a new scene and camera. Returns 0 when it did, 1 when the file
+        /// cannot be opened, 2 when it cannot be read as a scene and 3 when it holds no
+        /// PerspectiveCamera; then scene, camera and focal are left as they were.
+        /// </summary>
+        public static unsafe int gg(sbyte* file, 
+            Scene** scene, Camera** camera, float* focal) {
+            SoInput input;
+            SoType type;
+            ip();
+            ig(&input);
+            if (ic(&input, file, 0) == 0) {
+                hy(&input);
+                return 1;
+            }
+            SoSeparator* root = ib(&input);
+            hy(&input);
+            if (root == null)
+                return 2;
+            ia((SoBase*)root);
+            // The camera's node: position @8, orientation @32, height angle @60, focal distance @76.
+            SoSearchAction search;
+            jg(&search);
+            jf(&search, *ii(&type), 1);
+            jd(&search, 0);
+            jc((SoAction*)&search, (SoNode*)root);
+            SoPath* path = ix(&search);
+            if (path == null) {
+                iu(&search);
+                return 3;
+            }
+            byte* node = (byte*)ja(path);
+            Camera* c = (Camera*)@new(144);
+            *((SbVec3f*)c) = *dt((SoSFVec3f*)(node + 8));
+            *((SbRotation*)((nint)((byte*)c) + 12)) = *ds((SoSFRotation*)(node + 32));
+            *((float*)((nint)((byte*)c) + 28)) = dj((SoSFFloat*)(node + 60));
+            *((float*)((nint)((byte*)c) + 32)) = dj((SoSFFloat*)(node + 76));
+            iu(&search);
+            Scene* s = fr((Scene*)@new(64));
+            SoCallbackAction callback;
+            SoCallbackActionCB shape = gh, light = gi;
+            jh(&callback);
+            mp(&callback, *ik(&type), shape, s);
+            mp(&callback, *iv(&type), light, s);
+            jc((SoAction*)&callback, (SoNode*)root);
+            it(&callback);
+            GC.KeepAlive(shape);
+            GC.KeepAlive(light);
+            *scene = s;
+            *camera = c;
+            *focal = *((float*)((nint)((byte*)c) + 32));
+            return 0;
+        }
+        
+        /// <summary>
+        /// The callback for shapes: a Sphere node (radius @8) or a Cube node (width @8, height @24,
+        /// depth @40) becomes an object of the scene passed as userData.
+        /// </summary>
+        public static unsafe int gh(void* userData, 
+            SoCallbackAction* action, SoNode* node) {
+            SoType type;
+            Object3d* o;
+            byte* fields = (byte*)node;
+            if (lj((SoBase*)node, *im(&type)) != 0) {
+                o = (Object3d*)@new(212);
+                *((int*)o) = 1;
+                *((float*)((nint)((byte*)o) + 208)) = dj((SoSFFloat*)(fields + 8));
+            } // End of conditional section
+            else if (lj((SoBase*)node, *io(&type)) != 0) {
+                o = (Object3d*)@new(220);
+                *((int*)o) = 2;
+                for (int i = 0; i < 3; i++)
+                    *((float*)((nint)((byte*)o) + 208 + i * 4)) = dj((SoSFFloat*)(fields + 8 + i * 16));
+            } // End of conditional section
+            else
+                return 0;
+            ey(o, action);
+            fj((Scene*)userData, o);
+            return 0;
+        }
+        
+        /// <summary>
+        /// The callback for lights: a PointLight or DirectionalLight node that is on (on @8, intensity
+        /// @24, color @40, location or direction @64) becomes a light of the scene passed as
+        /// userData, moved by the model matrix.
+        /// </summary>
+        public static unsafe int gi(void* userData, 
+            SoCallbackAction* action, SoNode* node) {
+            SoType type;
+            byte* fields = (byte*)node;
+            int kind = (lj((SoBase*)node, *iy(&type)) != 0) ? 1 : (lj((SoBase*)node, *je(&type)) != 0) ? 2 : 0;
+            if (kind == 0 || ed((SoSFBool*)(fields + 8)) == 0)
+                return 0;
+            Light* l = (Light*)@new(28);
+            SbVec3f* v = (SbVec3f*)((nint)((byte*)l) + 16);
+            *((int*)l) = kind;
+            lv((SbVec3f*)((nint)((byte*)l) + 4), dj((SoSFFloat*)(fields + 24)), (SbVec3f*)dm((SoSFColor*)(fields + 40)));
+            if (kind == 1)
+                lq(jt(action), dt((SoSFVec3f*)(fields + 64)), v);
+            else {
+                lr(jt(action), dt((SoSFVec3f*)(fields + 64)), v);
+                lu(v);
+            }
+            fk((Scene*)userData, l);
+            return 0;
         }
         
         /// <summary>
@@ -1304,6 +2023,8 @@ namespace WinRay
             HINSTANCE__* hPrevInstance, 
             sbyte* lpCmdLine, 
             int nCmdShow) {
+            // Mono refuses to set the apartment of a running thread; Main's [STAThread] has set it.
+            if (System.Threading.Thread.CurrentThread.GetApartmentState() != System.Threading.ApartmentState.STA)
             System.Threading.Thread.CurrentThread.ApartmentState = System.Threading.ApartmentState.STA;
             System.Windows.Forms.Application.@Run((System.Windows.Forms.Form)new WinRay.Form1());
             int __retval = 0;
@@ -1311,10 +2032,33 @@ namespace WinRay
         }
         
         /// <summary>
+        /// Starts the program on a single-threaded apartment thread, as Windows Forms needs.
+        /// </summary>
+        [STAThread]
+        public static unsafe void Main() {
+            WinMain(null, null, null, 1);
+        }
+        
+        /// <summary>
         /// The size is read from offset 20 of the string.
         /// </summary>
         public static unsafe uint gp(std.b* d) {
             uint __retval = (uint)(*((int*)((nint)((byte*)d) + 20)));
+            return (__retval);
+        }
+        
+        /// <summary>
+        /// The largest size value, standing for "to the end" (npos) in gy and gt.
+        /// </summary>
+        public static readonly uint an = uint.MaxValue;
+        public static readonly uint ao = uint.MaxValue;
+        
+        /// <summary>
+        /// Copies the whole of _Right into d.
+        /// </summary>
+        public static unsafe std.w* gq(std.w* d, 
+            std.w* _Right) {
+            std.w* __retval = gy((std.w*)d, (std.w*)_Right, 0u, an);
             return (__retval);
         }
         
@@ -1512,6 +2256,15 @@ namespace WinRay
         }
         
         /// <summary>
+        /// Sets the size at offset 20 and ends the text there.
+        /// </summary>
+        public static unsafe void hd(std.b* d, 
+            uint _Newsize) {
+            *((int*)((nint)((byte*)d) + 20)) = (int)_Newsize;
+            *((sbyte*)(((nint)((byte*)mn(d))) + _Newsize)) = 0;
+        }
+        
+        /// <summary>
         /// Makes room for _Newsize characters and returns true only when _Newsize is above 0. If
         /// the capacity is too small, the string grows and keeps its current size. With _Trim set
         /// and _Newsize under 16, the string is shrunk to the inline form and keeps at most
@@ -1588,6 +2341,15 @@ namespace WinRay
         }
         
         /// <summary>
+        /// Same as hd, for the std.w layout.
+        /// </summary>
+        public static unsafe void hi(std.w* d, 
+            uint _Newsize) {
+            *((int*)((nint)((byte*)d) + 20)) = (int)_Newsize;
+            *((sbyte*)(((nint)((byte*)mo(d))) + _Newsize)) = 0;
+        }
+        
+        /// <summary>
         /// Same as he, for the std.w layout.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
@@ -1638,6 +2400,39 @@ namespace WinRay
             uint _Size = (uint)(hq((std.q*)d));
             uint __retval = (uint)((_Size <= 1u) ? 1u : (_Size - 1u));
             return (__retval);
+        }
+        
+        /// <summary>
+        /// Grows the buffer to hold _Newsize characters (the capacity rounded up to 15 mod 16),
+        /// keeping the first _Oldlen of them.
+        /// </summary>
+        public static unsafe void hm(std.b* d, 
+            uint _Newsize, 
+            uint _Oldlen) {
+            uint _Newres = (uint)(_Newsize | 15u);
+            sbyte* _Ptr = (sbyte*)hp((std.q*)d, (uint)(_Newres + 1u));
+            if (0u < _Oldlen)
+                dv((sbyte*)_Ptr, (sbyte*)mn(d), (uint)(_Oldlen));
+            gu((std.b*)d, true, 0u);
+            *((nint*)((nint)((byte*)d) + 4)) = (nint)_Ptr;
+            *((int*)((nint)((byte*)d) + 24)) = (int)_Newres;
+            hd((std.b*)d, _Oldlen);
+        }
+        
+        /// <summary>
+        /// Same as hm, for the std.w layout.
+        /// </summary>
+        public static unsafe void ho(std.w* d, 
+            uint _Newsize, 
+            uint _Oldlen) {
+            uint _Newres = (uint)(_Newsize | 15u);
+            sbyte* _Ptr = (sbyte*)hp((std.q*)d, (uint)(_Newres + 1u));
+            if (0u < _Oldlen)
+                dv((sbyte*)_Ptr, (sbyte*)mo(d), (uint)(_Oldlen));
+            gz((std.w*)d, true, 0u);
+            *((nint*)((nint)((byte*)d) + 4)) = (nint)_Ptr;
+            *((int*)((nint)((byte*)d) + 24)) = (int)_Newres;
+            hi((std.w*)d, _Oldlen);
         }
         
         public static unsafe uint hn(std.w* d) {

@@ -1,0 +1,91 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using Xunit;
+using static WinRay.Tests.Scenes;
+
+namespace WinRay.Tests
+{
+    public unsafe class EffectTests
+    {
+        [Fact]
+        public void JitteredShadowRaysGiveAPenumbra() {
+            // A point near the edge of the shadow that a ball casts from a light 2 units above it.
+            Form1 f = Open(Header + @"PerspectiveCamera { }
+PointLight { location 0 4 0 }
+Separator { Transform { translation 0 2 0 } Sphere { } }
+");
+            Camera* c = (Camera*)Ptr(f, "_camera");
+            Scene* s = (Scene*)Ptr(f, "_scene");
+            Module.fv(c, 16);
+            SbVec3f* p = stackalloc SbVec3f[2];
+            Module.cv(p, 2.2f, 0, 0);
+            float Mean(int shadow) {
+                Module.fw(c, 1, 1, 0, 0, 0, shadow, 0, 5, 0);
+                float sum = 0;
+                for (int i = 0; i < 400; i++)
+                    sum += Module.ft(c, s, *Module.fq(s, 0), p, p + 1);
+                return sum / 400;
+            }
+            Assert.Equal(0f, Mean(0));
+            Assert.InRange(Mean(1), 0.05f, 0.95f);
+            Assert.InRange(Mean(2), 0.05f, 0.95f);
+        }
+
+        [Fact]
+        public void AnFStopBlursWhatIsOffTheFocalDistance() {
+            // A white ball far behind the focal distance of 10.
+            Form1 f = Open(Header + @"PerspectiveCamera { position 0 0 10 heightAngle 0.6 focalDistance 10 }
+Material { emissiveColor 1 1 1 diffuseColor 0 0 0 ambientColor 0 0 0 } Transform { translation 0 0 -20 } Sphere { radius 3 }
+");
+            int Lit(Bitmap b) {
+                int count = 0;
+                for (int y = 0; y < 24; y++)
+                    for (int x = 0; x < 24; x++)
+                        count += (b.GetPixel(x, y).R > 0) ? 1 : 0;
+                return count;
+            }
+            int sharp = Lit(Render(f, 24));
+            Get<ComboBox>(f, "fstopCombo").SelectedIndex = 1;
+            Assert.True(Lit(Render(f, 24)) > sharp + 4);
+        }
+
+        [Fact]
+        public void TexturesModulateTheDiffuseColour() {
+            Form1 f = Open(Header + @"PerspectiveCamera { position 0 0 10 heightAngle 0.6 }
+DirectionalLight { direction 0 0 -1 }
+Material { diffuseColor 1 1 1 ambientColor 0 0 0 }
+Texture2 { image 2 2 3 0xff0000 0x0000ff 0x0000ff 0xff0000 }
+Sphere { radius 2 }
+Transform { translation 0 -3 -3 } Cube { width 10 height 1 depth 1 }
+");
+            Bitmap b = Render(f, 16);
+            Color sphere = b.GetPixel(8, 8), cube = b.GetPixel(1, 14);
+            Assert.True(sphere.R == sphere.B && cube.R == cube.B && sphere.R > 0 && cube.R > 0);
+            Get<CheckBox>(f, "textureCheck").Checked = true;
+            b = Render(f, 16);
+            Assert.NotEqual(b.GetPixel(8, 8).R, b.GetPixel(8, 8).B);
+            Assert.NotEqual(b.GetPixel(1, 14).R, b.GetPixel(1, 14).B);
+        }
+
+        [Fact]
+        public void ProgressiveSamplesBringBouncedLightAndStop() {
+            // Lit from above, the ball's underside gets only the light that the floor reflects.
+            Form1 f = Open(Header + @"PerspectiveCamera { position 0 0 10 heightAngle 0.6 }
+PointLight { location 0 5 0 }
+Material { diffuseColor 1 1 1 ambientColor 0 0 0 }
+Sphere { }
+Transform { translation 0 -2 0 } Cube { width 10 height 2 depth 10 }
+");
+            Get<NumericUpDown>(f, "samplesUpDown").Value = 20;
+            Bitmap b = Render(f, 16);
+            Assert.Equal(0, Brightness(b.GetPixel(8, 9)));
+            Timer timer2 = Get<Timer>(f, "timer2");
+            Assert.True(timer2.Enabled);
+            for (int i = 0; i < 1000 && timer2.Enabled; i++)
+                Call(f, "timer2_Tick", f, EventArgs.Empty);
+            Assert.False(timer2.Enabled);
+            Assert.True(Brightness(b.GetPixel(8, 9)) > 0);
+        }
+    }
+}
