@@ -38,16 +38,14 @@ Separator { Transform { translation 0 2 0 } Sphere { } }
             Form1 f = Open(Header + @"PerspectiveCamera { position 0 0 10 heightAngle 0.6 focalDistance 10 }
 Material { emissiveColor 1 1 1 diffuseColor 0 0 0 ambientColor 0 0 0 } Transform { translation 0 0 -20 } Sphere { radius 3 }
 ");
-            int Lit(Bitmap b) {
-                int count = 0;
-                for (int y = 0; y < 24; y++)
-                    for (int x = 0; x < 24; x++)
-                        count += (b.GetPixel(x, y).R > 0) ? 1 : 0;
-                return count;
-            }
-            int sharp = Lit(Render(f, 24));
+            Bitmap sharp = (Bitmap)Render(f, 24).Clone();
             Get<ComboBox>(f, "fstopCombo").SelectedIndex = 1;
-            Assert.True(Lit(Render(f, 24)) > sharp + 4);
+            Bitmap blurred = Render(f, 24);
+            int spread = 0;
+            for (int y = 0; y < 24; y++)
+                for (int x = 0; x < 24; x++)
+                    spread += (sharp.GetPixel(x, y).R == 0 && blurred.GetPixel(x, y).R > 0) ? 1 : 0;
+            Assert.True(spread > 3, spread.ToString());
         }
 
         [Fact]

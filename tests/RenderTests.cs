@@ -29,9 +29,9 @@ namespace WinRay.Tests
             Form1 f = Open(RedOnWhite);
             Bitmap b = Render(f, 32);
             Color centre = b.GetPixel(16, 16);
-            Assert.True(centre.R > 100 && centre.G < 60 && centre.B < 60, centre.ToString());
+            Assert.True(centre.R > 60 && centre.G == 0 && centre.B == 0, centre.ToString());
             // The shadow falls on the block's top left of the sphere; the same place on the right is lit.
-            Assert.True(Brightness(b.GetPixel(4, 20)) * 3 < Brightness(b.GetPixel(27, 20)), b.GetPixel(4, 20) + " " + b.GetPixel(27, 20));
+            Assert.True(Brightness(b.GetPixel(8, 20)) * 3 < Brightness(b.GetPixel(24, 20)), b.GetPixel(8, 20) + " " + b.GetPixel(24, 20));
             Assert.Equal(0, Brightness(b.GetPixel(0, 0)));
         }
 

@@ -12,9 +12,9 @@ namespace WinRay.Tests
     static unsafe class Scenes
     {
         public const string Header = "#Inventor V2.1 ascii\n";
-        // A red sphere resting on a white block, lit from above right; its shadow falls left.
+        // A red sphere resting on a white block, lit from the right; its shadow falls left.
         public const string RedOnWhite = Header + @"PerspectiveCamera { position 0 0 10 heightAngle 0.6 focalDistance 10 }
-PointLight { location 2 5 5 }
+PointLight { location 5 3 3 }
 Separator { Material { diffuseColor 1 0 0 ambientColor 0 0 0 specularColor 0.5 0.5 0.5 shininess 0.3 } Sphere { } }
 Separator { Transform { translation 0 -2 0 } Material { diffuseColor 1 1 1 ambientColor 0 0 0 } Cube { width 6 height 2 depth 6 } }
 ";
