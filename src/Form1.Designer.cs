@@ -144,7 +144,7 @@ namespace WinRay
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(154, 23);
             this.button2.TabIndex = 2;
-            this.button2.Text = "Render: resolution, depth";
+            this.button2.Text = "Render";
             this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
             // uniformRadio
