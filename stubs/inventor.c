@@ -139,7 +139,7 @@ void SbPList_expand(SbPList *l, int size) {
 SbVec3f *SbVec3f_construct(SbVec3f *v, float x, float y, float z) { v->v[0] = x, v->v[1] = y, v->v[2] = z; return v; }
 SbVec3f *SbColor_construct(SbVec3f *v, float r, float g, float b) { return SbVec3f_construct(v, r, g, b); }
 float SbVec3f_dot(const SbVec3f *a, const SbVec3f *b) { return a->v[0] * b->v[0] + a->v[1] * b->v[1] + a->v[2] * b->v[2]; }
-float SbVec3f_length(const SbVec3f *a) { return sqrtf(SbVec3f_dot(a, a)); }
+static float SbVec3f_length(const SbVec3f *a) { return sqrtf(SbVec3f_dot(a, a)); }
 float SbVec3f_normalize(SbVec3f *a) {
   float l = SbVec3f_length(a);
   if (l > 0) for (int i = 0; i < 3; i++) a->v[i] /= l;
