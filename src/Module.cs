@@ -1638,9 +1638,10 @@ namespace WinRay
             float transparency = *((float*)((nint)((byte*)o) + 44));
             if (depth > 1 && transparency > 0) {
                 // The ray goes on from just behind the surface, in the same direction.
-                lv(&p, -1e-3F, n);
-                lw(&p, &p, (SbVec3f*)((nint)((byte*)&h) + 4));
-                em(&next, &p, ek(r));
+                SbVec3f behind;
+                lv(&behind, -1e-3F, n);
+                lw(&behind, &behind, (SbVec3f*)((nint)((byte*)&h) + 4));
+                em(&next, &behind, ek(r));
                 fu(c, d, &next, depth - 1, 0, &more);
                 ma((SbVec3f*)color, 1 - transparency);
                 lv((SbVec3f*)&more, transparency, (SbVec3f*)&more);
@@ -1656,8 +1657,6 @@ namespace WinRay
                 lw(&dir, &dir, n);
                 if (lu(&dir) < 1e-6F)
                     return;
-                lv(&p, 1e-3F, n);
-                lw(&p, &p, (SbVec3f*)((nint)((byte*)&h) + 4));
                 em(&next, &p, &dir);
                 fu(c, d, &next, 1, 0, &more);
                 for (int k = 0; k < 3; k++)
@@ -1697,9 +1696,9 @@ namespace WinRay
             ij(orientation, cv(&axis, 0, 1, 0), (SbVec3f*)((nint)((byte*)d) + 100));
             int res = *((int*)((nint)((byte*)d) + 92));
             uint rows = (uint)(n * 2 + 6);
-            for (int i = 112; i <= 136; i += 8)
-                if (i != 128)
-                    delete((void*)(*((nint*)((nint)((byte*)d) + i))));
+            delete((void*)(*((nint*)((nint)((byte*)d) + 112))));
+            delete((void*)(*((nint*)((nint)((byte*)d) + 120))));
+            delete((void*)(*((nint*)((nint)((byte*)d) + 136))));
             *((nint*)((nint)((byte*)d) + 112)) = (nint)@new(rows * (uint)res * 12);
             *((nint*)((nint)((byte*)d) + 120)) = (nint)@new(rows * (uint)res * 4);
             *((int*)((nint)((byte*)d) + 128)) = 0;
