@@ -34,8 +34,8 @@ Separator { Transform { translation 0 2 0 } Sphere { } }
 
         [Fact]
         public void AnFStopBlursWhatIsOffTheFocalDistance() {
-            // A white ball far behind the focal distance of 10.
-            Form1 f = Open(Header + @"PerspectiveCamera { position 0 0 10 heightAngle 0.6 focalDistance 10 }
+            // A white ball far behind the focal distance of 2.
+            Form1 f = Open(Header + @"PerspectiveCamera { position 0 0 10 heightAngle 0.6 focalDistance 2 }
 Material { emissiveColor 1 1 1 diffuseColor 0 0 0 ambientColor 0 0 0 } Transform { translation 0 0 -20 } Sphere { radius 3 }
 ");
             Bitmap sharp = (Bitmap)Render(f, 24).Clone();
