@@ -63,6 +63,7 @@ namespace WinRay
             // 
             // button1
             // 
+            this.button1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.button1.Location = new System.Drawing.Point(530, 8);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(75, 23);
@@ -77,6 +78,7 @@ namespace WinRay
             // 
             // resUpDown
             // 
+            this.resUpDown.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.resUpDown.Location = new System.Drawing.Point(688, 38);
             this.resUpDown.Maximum = new decimal(new int[] {
             2048,
@@ -99,6 +101,7 @@ namespace WinRay
             // 
             // textureCheck
             // 
+            this.textureCheck.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.textureCheck.Location = new System.Drawing.Point(615, 7);
             this.textureCheck.Name = "textureCheck";
             this.textureCheck.Size = new System.Drawing.Size(90, 24);
@@ -107,6 +110,9 @@ namespace WinRay
             // 
             // drawPanel
             // 
+            this.drawPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
             this.drawPanel.BackColor = System.Drawing.Color.Black;
             this.drawPanel.Location = new System.Drawing.Point(8, 8);
             this.drawPanel.Name = "drawPanel";
@@ -124,6 +130,7 @@ namespace WinRay
             // 
             // ray_text
             // 
+            this.ray_text.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.ray_text.Location = new System.Drawing.Point(742, 38);
             this.ray_text.Name = "ray_text";
             this.ray_text.Size = new System.Drawing.Size(30, 20);
@@ -140,6 +147,7 @@ namespace WinRay
             // 
             // button2
             // 
+            this.button2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.button2.Location = new System.Drawing.Point(530, 37);
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(154, 23);
@@ -164,6 +172,7 @@ namespace WinRay
             this.groupBox1.Controls.Add(this.uniformRadio);
             this.groupBox1.Controls.Add(this.aa_text);
             this.groupBox1.Controls.Add(this.antialiasCheck);
+            this.groupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.groupBox1.Location = new System.Drawing.Point(530, 66);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(242, 72);
@@ -192,6 +201,7 @@ namespace WinRay
             this.groupBox2.Controls.Add(this.mnRadio);
             this.groupBox2.Controls.Add(this.tentRadio);
             this.groupBox2.Controls.Add(this.boxRadio);
+            this.groupBox2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.groupBox2.Location = new System.Drawing.Point(530, 144);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new System.Drawing.Size(242, 48);
@@ -230,6 +240,7 @@ namespace WinRay
             this.groupBox3.Controls.Add(this.tentShadowRadio);
             this.groupBox3.Controls.Add(this.boxShadowRadio);
             this.groupBox3.Controls.Add(this.jitterShadowCheck);
+            this.groupBox3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.groupBox3.Location = new System.Drawing.Point(530, 198);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new System.Drawing.Size(242, 48);
@@ -269,6 +280,7 @@ namespace WinRay
             this.groupBox4.Controls.Add(this.label2);
             this.groupBox4.Controls.Add(this.label1);
             this.groupBox4.Controls.Add(this.focalUpDown);
+            this.groupBox4.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.groupBox4.Location = new System.Drawing.Point(530, 252);
             this.groupBox4.Name = "groupBox4";
             this.groupBox4.Size = new System.Drawing.Size(242, 72);
@@ -357,6 +369,7 @@ namespace WinRay
             // groupBox5
             // 
             this.groupBox5.Controls.Add(this.samplesUpDown);
+            this.groupBox5.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.groupBox5.Location = new System.Drawing.Point(530, 330);
             this.groupBox5.Name = "groupBox5";
             this.groupBox5.Size = new System.Drawing.Size(242, 48);

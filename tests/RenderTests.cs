@@ -21,6 +21,10 @@ namespace WinRay.Tests
                     panel.DrawToBitmap(shot, new Rectangle(0, 0, panel.Width, panel.Height));
                     Assert.Equal(Color.Red.ToArgb(), shot.GetPixel(5, 5).ToArgb());
                 }
+                // The picture grows with the window; the controls keep to its right edge.
+                int width = panel.Width, left = Get<Button>(f, "button2").Left;
+                f.Size += new Size(100, 100);
+                Assert.Equal(new[] { width + 100, width + 100, left + 100 }, new[] { panel.Width, panel.Height, Get<Button>(f, "button2").Left });
             }
         }
 
