@@ -124,6 +124,10 @@ namespace WinRay {
                 System.Windows.Forms.MessageBox.Show(fileName + " " + reasons[error] + ".", "Open scene");
                 return;
             }
+            // The new camera has no resolution or buffers until Render, so the passes of the old
+            // one stop here; the earlier picture stays.
+            timer1.Enabled = false;
+            timer2.Enabled = false;
             _scene = scene;
             _camera = camera;
             focalUpDown.Value = System.Math.Max(focalUpDown.Minimum, System.Math.Min(focalUpDown.Maximum, (decimal)focal));
