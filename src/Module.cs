@@ -1674,7 +1674,7 @@ namespace WinRay
         
         /// <summary>
         /// Takes the Render settings (offsets 32 to 60, n at 96; the lens radius is 1 / the f-number,
-        /// 0 for the pinhole), works out the viewing directions from the orientation and clears the
+        /// 0 for the pinhole; the filter only with antialiasing, else box), works out the viewing directions from the orientation and clears the
         /// sample ring and the progressive sums for the resolution set with fv.
         /// </summary>
         public static unsafe void fw(Camera* d, 
@@ -1682,7 +1682,7 @@ namespace WinRay
             int* settings = (int*)((nint)((byte*)d) + 40);
             settings[0] = antialias;
             settings[1] = pattern;
-            settings[2] = filter;
+            settings[2] = (antialias != 0) ? filter : 0;
             settings[3] = shadow;
             settings[4] = texture;
             settings[5] = depth;
@@ -1808,18 +1808,19 @@ namespace WinRay
         
         /// <summary>
         /// The weight of the filter at offset 48 for a sample x pixels from a pixel's centre, along
-        /// one axis: box (0) 1 within half a pixel, tent (1) falling to 0 at 1 pixel, and
+        /// one axis (x the centre less the sample): box (0) 1 for x in (-0.5, 0.5], so a sample on an
+        /// edge counts in one pixel only, tent (1) falling to 0 at 1 pixel, and
         /// Mitchell-Netravali with B = C = 1/3 (2), negative between 1 and 2 pixels.
         /// </summary>
         public static unsafe float gc(Camera* d, 
             float x) {
-            x = fabsf(x);
             switch (*((int*)((nint)((byte*)d) + 48))) {
                 case 0:
-                    return (x <= 0.5F) ? 1 : 0;
+                    return (x > -0.5F && x <= 0.5F) ? 1 : 0;
                 case 1:
-                    return Math.Max(0, 1 - x);
+                    return Math.Max(0, 1 - fabsf(x));
                 default:
+                    x = fabsf(x);
                     if (x < 1)
                         return (7 * x * x * x - 12 * x * x + 16.0F / 3) / 6;
                     if (x < 2)

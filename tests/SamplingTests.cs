@@ -26,6 +26,8 @@ Material { emissiveColor 1 1 1 diffuseColor 0 0 0 ambientColor 0 0 0 } Sphere { 
         [Fact]
         public void AntialiasingBlendsTheEdgePixels() {
             Form1 f = Open(Disc);
+            // Without antialiasing the filter picked is not applied.
+            Get<RadioButton>(f, "mnRadio").Checked = true;
             Assert.Equal(0, Blended(Render(f, 16), 16));
             Get<CheckBox>(f, "antialiasCheck").Checked = true;
             Get<TextBox>(f, "aa_text").Text = "3";
@@ -56,7 +58,8 @@ Material { emissiveColor 1 1 1 diffuseColor 0 0 0 ambientColor 0 0 0 } Sphere { 
                 *(int*)((byte*)c + 48) = filter;
                 return Module.gc(c, x);
             }
-            Assert.Equal(new[] { 1f, 1f, 0f }, new[] { Weight(0, 0), Weight(0, -0.4f), Weight(0, 0.6f) });
+            // The box is half-open: a sample on the edge between two pixels counts in one of them.
+            Assert.Equal(new[] { 1f, 1f, 0f, 1f, 0f }, new[] { Weight(0, 0), Weight(0, -0.4f), Weight(0, 0.6f), Weight(0, 0.5f), Weight(0, -0.5f) });
             Assert.Equal(new[] { 1f, 0.5f, 0f }, new[] { Weight(1, 0), Weight(1, -0.5f), Weight(1, 1.2f) });
             Assert.Equal(8f / 9, Weight(2, 0), 5);
             Assert.Equal(1f / 18, Weight(2, 1), 5);
