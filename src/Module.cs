@@ -1333,7 +1333,7 @@ namespace WinRay
         /// <summary>
         /// Writes the diffuse colour at the hit into kd: the colour at offset 4, modulated by the
         /// texture at offset 200 when the camera's texture setting is on. A sphere maps longitude
-        /// and latitude onto the image, a cube maps each face whole.
+        /// (from the back, -z) and latitude onto the image, a cube maps each face whole.
         /// </summary>
         public static unsafe void ex(Camera* c, 
             Object3d* d, Hit* h, SbColor* kd) {
@@ -1347,8 +1347,8 @@ namespace WinRay
                 float radius = *((float*)((nint)((byte*)d) + 208));
                 float rxz = sqrtf(*cw(q, 0) * *cw(q, 0) + *cw(q, 2) * *cw(q, 2));
                 t = 1 - acosf(Math.Max(-1, Math.Min(1, *cw(q, 1) / radius))) / (float)Math.PI;
-                s = (rxz > 0) ? acosf(Math.Max(-1, Math.Min(1, *cw(q, 2) / rxz))) / (2 * (float)Math.PI) : 0;
-                if (*cw(q, 0) < 0)
+                s = (rxz > 0) ? acosf(Math.Max(-1, Math.Min(1, -*cw(q, 2) / rxz))) / (2 * (float)Math.PI) : 0;
+                if (*cw(q, 0) > 0)
                     s = 1 - s;
             } // End of conditional section
             else {
@@ -1357,6 +1357,13 @@ namespace WinRay
                 int ua = (axis == 0) ? 2 : 0, va = (axis == 1) ? 2 : 1;
                 s = *cw(q, ua) / *((float*)((nint)((byte*)d) + 208 + ua * 4)) + 0.5F;
                 t = *cw(q, va) / *((float*)((nint)((byte*)d) + 208 + va * 4)) + 0.5F;
+                // Seen from outside, s runs along -z on the +x face (1) and along -x on the -z face
+                // (4), and t along -z on the top face (3).
+                int face = *((int*)((nint)((byte*)h) + 32));
+                if (face == 1 || face == 4)
+                    s = 1 - s;
+                if (face == 3)
+                    t = 1 - t;
             }
             int w = *((short*)((nint)((byte*)d) + 188)), ht = *((short*)((nint)((byte*)d) + 190));
             int nc = *((int*)((nint)((byte*)d) + 192));

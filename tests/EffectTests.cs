@@ -49,21 +49,29 @@ Material { emissiveColor 1 1 1 diffuseColor 0 0 0 ambientColor 0 0 0 } Transform
         }
 
         [Fact]
-        public void TexturesModulateTheDiffuseColour() {
-            Form1 f = Open(Header + @"PerspectiveCamera { position 0 0 10 heightAngle 0.6 }
+        public void TexturesArePlacedAsInventorPlacesThem() {
+            // A ball (red, green, blue, yellow round from the back) and cubes turning their front, +x,
+            // back and top faces to the camera; each face reads red, green below blue, white.
+            Form1 f = Open(Header + @"PerspectiveCamera { position 0 0 20 heightAngle 0.6 }
 DirectionalLight { direction 0 0 -1 }
 Material { diffuseColor 1 1 1 ambientColor 0 0 0 }
-Texture2 { image 2 2 3 0xff0000 0x0000ff 0x0000ff 0xff0000 }
-Sphere { radius 2 }
-Transform { translation 0 -3 -3 } Cube { width 10 height 1 depth 1 }
+Separator { Transform { translation -4.4 0 0 } Texture2 { image 4 1 3 0xff0000 0x00ff00 0x0000ff 0xffff00 } Sphere { } }
+Texture2 { image 2 2 3 0xff0000 0x00ff00 0x0000ff 0xffffff }
+Separator { Transform { translation -2.2 0 0 } Cube { } }
+Separator { Transform { rotation 0 1 0 -1.5708 } Cube { } }
+Separator { Transform { translation 2.2 0 0 rotation 0 1 0 3.14159 } Cube { } }
+Separator { Transform { translation 4.4 0 0 rotation 1 0 0 1.5708 } Cube { } }
 ");
-            Bitmap b = Render(f, 16);
-            Color sphere = b.GetPixel(8, 8), cube = b.GetPixel(1, 14);
-            Assert.True(sphere.R == sphere.B && cube.R == cube.B && sphere.R > 0 && cube.R > 0);
+            // The colour at x, y on the plane z = 1, 4.09 pixels a unit at resolution 48.
+            string Hue(Bitmap b, float x, float y) {
+                Color c = b.GetPixel((int)(24 + x * 4.09f), (int)(24 - y * 4.09f));
+                return (c.R > 127 ? "r" : "") + (c.G > 127 ? "g" : "") + (c.B > 127 ? "b" : "");
+            }
+            Assert.Equal("rgb", Hue(Render(f, 48), -2.7f, -0.5f));
             Get<CheckBox>(f, "textureCheck").Checked = true;
-            b = Render(f, 16);
-            Assert.NotEqual(b.GetPixel(8, 8).R, b.GetPixel(8, 8).B);
-            Assert.NotEqual(b.GetPixel(1, 14).R, b.GetPixel(1, 14).B);
+            Bitmap t = Render(f, 48);
+            Assert.Equal(new[] { "g", "b", "r", "g", "b", "r", "r", "r" },
+                new[] { Hue(t, -4.9f, 0), Hue(t, -3.9f, 0), Hue(t, -2.7f, -0.5f), Hue(t, -1.7f, -0.5f), Hue(t, -2.7f, 0.5f), Hue(t, -0.5f, -0.5f), Hue(t, 1.7f, -0.5f), Hue(t, 3.9f, -0.5f) });
         }
 
         [Fact]
