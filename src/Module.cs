@@ -1353,13 +1353,12 @@ namespace WinRay
             } // End of conditional section
             else {
                 // The face's two other axes: x faces use z and y, y faces x and z, z faces x and y.
-                int axis = (*((int*)((nint)((byte*)h) + 32))) / 2;
+                int face = *((int*)((nint)((byte*)h) + 32)), axis = face / 2;
                 int ua = (axis == 0) ? 2 : 0, va = (axis == 1) ? 2 : 1;
                 s = *cw(q, ua) / *((float*)((nint)((byte*)d) + 208 + ua * 4)) + 0.5F;
                 t = *cw(q, va) / *((float*)((nint)((byte*)d) + 208 + va * 4)) + 0.5F;
                 // Seen from outside, s runs along -z on the +x face (1) and along -x on the -z face
                 // (4), and t along -z on the top face (3).
-                int face = *((int*)((nint)((byte*)h) + 32));
                 if (face == 1 || face == 4)
                     s = 1 - s;
                 if (face == 3)
@@ -1681,8 +1680,9 @@ namespace WinRay
         
         /// <summary>
         /// Takes the Render settings (offsets 32 to 60, n at 96; the lens radius is 1 / the f-number,
-        /// 0 for the pinhole; the filter only with antialiasing, else box), works out the viewing directions from the orientation and clears the
-        /// sample ring and the progressive sums for the resolution set with fv.
+        /// 0 for the pinhole; the filter only with antialiasing, else box), works out the viewing
+        /// directions from the orientation and clears the sample ring and the progressive sums for
+        /// the resolution set with fv.
         /// </summary>
         public static unsafe void fw(Camera* d, 
             int depth, int n, int antialias, int pattern, int filter, int shadow, int texture, float focal, float fnumber) {
@@ -1854,7 +1854,8 @@ namespace WinRay
             int* settings = (int*)((nint)((byte*)d) + 40);
             int n = (settings[0] != 0) ? *((int*)((nint)((byte*)d) + 96)) : 1;
             int pattern = (settings[0] != 0) ? settings[1] : 0;
-            int lag = (settings[0] != 0) ? settings[2] : 0;
+            // The filter's reach in rows (box 0, tent 1, Mitchell-Netravali 2; box without antialiasing).
+            int lag = settings[2];
             Ray r;
             SbColor color;
             for (int x = 0; x < res; x++)
