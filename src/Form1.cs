@@ -17,7 +17,7 @@ namespace WinRay {
         private float radius;
         private float y;
         private bool quick;
-        private int path_count;
+        private long path_count;
         // The resolution of the render in progress, as Raytrace gave it to the camera.
         private int res;
         private System.Windows.Forms.Timer timer1;
@@ -175,8 +175,9 @@ namespace WinRay {
             sl_last = shown;
             if (sl >= res) {
                 timer1.Enabled = false;
-                // The progressive pass adds one sample to one pixel a call.
-                path_count = (int)samplesUpDown.Value * res * res;
+                // The progressive pass adds one sample to one pixel a call: 1000 samples at 2048 are more
+                // calls than an int holds.
+                path_count = (long)samplesUpDown.Value * res * res;
                 timer2.Enabled = path_count > 0;
             }
         }

@@ -92,6 +92,13 @@ Transform { translation 0 -2 0 } Cube { width 10 height 2 depth 10 }
                 Call(f, "timer2_Tick", f, EventArgs.Empty);
             Assert.False(timer2.Enabled);
             Assert.True(Brightness(b.GetPixel(8, 9)) > 0);
+            // 600 samples at 2048, the scan lines done: more calls than an int holds, yet the pass starts.
+            foreach (string name in new[] { "res", "sl" })
+                typeof(Form1).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(f, 2048);
+            Get<NumericUpDown>(f, "samplesUpDown").Value = 600;
+            Call(f, "timer1_Tick", f, EventArgs.Empty);
+            Assert.True(timer2.Enabled);
+            timer2.Enabled = false;
         }
     }
 }
