@@ -1166,10 +1166,11 @@ namespace WinRay
         }
         
         /// <summary>
-        /// Maps randFloat onto [0, 1].
+        /// Maps randFloat onto [0, 0.999], short of 1 so that a sample at pixel x plus it stays in
+        /// pixel x, even at x = 2047 where a float's step is 0.0001.
         /// </summary>
         public static float eh() {
-            float __retval = (float)((randFloat() + 1) * 0.5F);
+            float __retval = (float)((randFloat() + 1) * 0.4995F);
             return (__retval);
         }
         
@@ -1885,8 +1886,9 @@ namespace WinRay
         }
         
         /// <summary>
-        /// Where sample i of n lies along one axis of its pixel, from 0 to 1: in the middle of cell
-        /// i (uniform, 0), anywhere in cell i (jittered, 1) or anywhere in the pixel (random, 2).
+        /// Where sample i of n lies along one axis of its pixel, from 0 to just short of 1: in the
+        /// middle of cell i (uniform, 0), anywhere in cell i (jittered, 1) or anywhere in the pixel
+        /// (random, 2).
         /// </summary>
         public static float gj(int pattern, 
             int i, int n) {

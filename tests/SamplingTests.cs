@@ -49,6 +49,9 @@ Material { emissiveColor 1 1 1 diffuseColor 0 0 0 ambientColor 0 0 0 } Sphere { 
                     Assert.InRange(Module.gj(1, i, 4), i / 4f, (i + 1) / 4f);
                     Assert.InRange(Module.gj(2, i, 4), 0f, 1f);
                 }
+            // A single jittered or random sample stays in its pixel, even at the last column of 2048.
+            for (int k = 0; k < 300000; k++)
+                Assert.True(2047 + Module.gj(1, 0, 1) < 2048 && 2047 + Module.gj(2, 0, 1) < 2048);
         }
 
         [Fact]
