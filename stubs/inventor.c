@@ -217,7 +217,7 @@ static int number(P *p, const char *s) { /* locale-independent; 0 if s is not a 
     if (*s == '.')
       for (s++; DIG(*s); s++, digits++, frac++) v = v * 10 + (*s - '0');
     if (!digits) return 0;
-    if ((*s | 32) == 'e' && (DIG(s[1]) || (strchr("+-", s[1]) && DIG(s[2])))) frac -= (int)strtol(s + 1, (char **)&s, 10);
+    if ((*s | 32) == 'e' && (DIG(s[1]) || ((s[1] == '+' || s[1] == '-') && DIG(s[2])))) frac -= (int)strtol(s + 1, (char **)&s, 10);
     v *= pow(10, -frac);
   }
   p->v = neg ? -v : v, p->s = s;
