@@ -252,6 +252,10 @@ static int peek(P *p) { /* type of the next token; the current token stays */
 }
 static int is(P *p, const char *w) { return (int)strlen(w) == p->n && !strncmp(p->w, w, p->n); }
 static double num(P *p) { return tok(p) != 'n' ? fail(p), 0 : p->v; } /* a number is required */
+static int name(P *p) { /* a DEF or USE name: a word, or +0, +1 … as a writer names the nodes it shares */
+  int k = tok(p);
+  return k == 'n' && *p->w == '+' ? (p->n = (int)(p->s - p->w), 'w') : k;
+}
 
 /* ---- reader: nodes with defaults, fields, DEF/USE ---- */
 static int owns(int t, int ft) { return ft == t || ft == types[t].parent; }
@@ -334,19 +338,22 @@ static SoNode *readnode(P *p) { /* current token: its first word; NULL for a ski
   Def *d;
   SoNode *n = NULL;
   if (is(p, "USE")) {
-    if (tok(p) != 'w') fail(p);
+    if (name(p) != 'w') fail(p);
     for (d = p->defs; d && !is(p, d->name); d = d->next) {}
     return d ? d->node : (fail(p), NULL);
   }
   if (is(p, "DEF")) {
-    if (tok(p) != 'w') fail(p);
+    if (name(p) != 'w') fail(p);
     nm = p->w, nl = p->n;
     if (tok(p) != 'w') fail(p);
   }
   for (t = T_COUNT - 1; t > 0 && !(types[t].size && is(p, types[t].name)); t--) {}
   if (tok(p) != '{') fail(p);
-  if (!t) /* unknown node: skip it whole */
-    for (int depth = 1; depth; depth += (k == '{') - (k == '}')) { if (!(k = tok(p))) fail(p); }
+  if (!t) /* unknown node: skip it whole, but read the DEFs in it, which a USE may name later */
+    for (int depth = 1; depth; depth += (k == '{') - (k == '}')) {
+      if (!(k = tok(p))) fail(p);
+      if (k == 'w' && is(p, "DEF")) readnode(p), k = 0;
+    }
   else
     for (n = mknode(t); (k = tok(p)) != '}';) {
       if (k != 'w') fail(p);

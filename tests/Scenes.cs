@@ -43,7 +43,8 @@ Separator { Transform { translation 0 -2 0 } Material { diffuseColor 1 1 1 ambie
 
         public static Form1 Open(string scene) {
             Form1 f = new Form1();
-            Call(f, "LoadScene", Write(scene));
+            // A scene that is refused fails the test at its message box.
+            Xunit.Assert.Equal(0, ClosingMessageBoxes(() => Call(f, "LoadScene", Write(scene))));
             return f;
         }
 
