@@ -116,7 +116,7 @@ namespace WinRay {
             Camera* camera = _camera;
             float focal = 0;
             System.IntPtr name = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(fileName);
-            int error = Module.gg((sbyte*)name, &scene, &camera, &focal);
+            int error = Module.readScene((sbyte*)name, &scene, &camera, &focal);
             System.Runtime.InteropServices.Marshal.FreeHGlobal(name);
             // On an error the module leaves both pointers as they were, so the previous scene stays.
             if (error != 0) {
@@ -149,8 +149,8 @@ namespace WinRay {
             // The first f-stop is the pinhole; the others read "f/N".
             float fnumber = (fstopCombo.SelectedIndex == 0) ? 0 : float.Parse(fstopCombo.Text.Substring(2), System.Globalization.CultureInfo.InvariantCulture);
             res = (int)resUpDown.Value;
-            Module.fv(_camera, res);
-            Module.fw(_camera, depth, n, antialiasCheck.Checked ? 1 : 0, jitteredRadio.Checked ? 1 : (randomRadio.Checked ? 2 : 0),
+            Module.Camera_setResolution(_camera, res);
+            Module.Camera_setup(_camera, depth, n, antialiasCheck.Checked ? 1 : 0, jitteredRadio.Checked ? 1 : (randomRadio.Checked ? 2 : 0),
                 tentRadio.Checked ? 1 : (mnRadio.Checked ? 2 : 0), !jitterShadowCheck.Checked ? 0 : (tentShadowRadio.Checked ? 2 : 1),
                 textureCheck.Checked ? 1 : 0, (float)focalUpDown.Value, fnumber);
             using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(drawing))
@@ -167,7 +167,7 @@ namespace WinRay {
             int limit = (int)(Module.clock() + 500.0);
             int shown = sl_last;
             while (sl < res && Module.clock() < limit) {
-                shown = Module.ge(_camera, _scene, drawing, sl);
+                shown = Module.Camera_traceLine(_camera, _scene, drawing, sl);
                 sl++;
             }
             // Only the rows written since the last tick are repainted.
@@ -188,9 +188,9 @@ namespace WinRay {
             int limit = (int)(Module.clock() + 500.0);
             while (Module.clock() < limit) {
 
-                Module.fy(_camera, _scene, drawing);
-                // The check comes after the Module.fy call, so a burst with path_count already at
-                // zero still renders once more before the timer stops.
+                Module.Camera_progressiveSample(_camera, _scene, drawing);
+                // The check comes after the Module.Camera_progressiveSample call, so a burst with
+                // path_count already at zero still renders once more before the timer stops.
                 if (path_count <= 0) {
                     drawPanel.Invalidate();
                     // Disabling the timer ends further bursts; it must be re-enabled elsewhere to

@@ -14,18 +14,18 @@ namespace WinRay
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
 		[DllImport("Inventor", EntryPoint = "SbPList_copy")]
-		public static extern unsafe SbPList* hv(SbPList* p0, 
+		public static extern unsafe SbPList* SbPList_construct(SbPList* p0, 
 			SbPList* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "cc_string_set_string")]
+		[DllImport("Inventor")]
 		public static extern unsafe void cc_string_set_string(
 			cc_string* p0, cc_string* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "cc_string_construct")]
+		[DllImport("Inventor")]
 		public static extern unsafe void cc_string_construct(cc_string* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -40,8 +40,8 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoInput_destruct")]
-		public static extern unsafe void hy(SoInput* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe void SoInput_destruct(SoInput* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -49,13 +49,13 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoBase_ref")]
-		public static extern unsafe void ia(SoBase* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe void SoBase_ref(SoBase* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoDB_readAll")]
-		public static extern unsafe SoSeparator* ib(SoInput* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe SoSeparator* SoDB_readAll(SoInput* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -63,8 +63,8 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoInput_openFile")]
-		public static extern unsafe int ic(SoInput* p0, sbyte* p1, 
+		[DllImport("Inventor")]
+		public static extern unsafe int SoInput_openFile(SoInput* p0, sbyte* p1, 
 			int p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -74,8 +74,8 @@ namespace WinRay
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		[DllImport("Inventor", EntryPoint = "SoInput_construct")]
-		public static extern unsafe SoInput* ig(SoInput* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe SoInput* SoInput_construct(SoInput* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -93,26 +93,26 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoPerspectiveCamera_getClassTypeId")]
-		public static extern unsafe SoType* ii(SoType* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe SoType* SoPerspectiveCamera_getClassTypeId(SoType* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		[DllImport("Inventor", EntryPoint = "SbVec3f_construct")]
-		public static extern unsafe SbVec3f* cv(SbVec3f* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe SbVec3f* SbVec3f_construct(SbVec3f* p0, 
 			float p1, float p2, float p3);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SbRotation_multVec")]
-		public static extern unsafe void ij(SbRotation* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe void SbRotation_multVec(SbRotation* p0, 
 			SbVec3f* p1, SbVec3f* p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoShape_getClassTypeId")]
-		public static extern unsafe SoType* ik(SoType* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe SoType* SoShape_getClassTypeId(SoType* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -121,13 +121,13 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoSphere_getClassTypeId")]
-		public static extern unsafe SoType* im(SoType* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe SoType* SoSphere_getClassTypeId(SoType* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoCube_getClassTypeId")]
-		public static extern unsafe SoType* io(SoType* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe SoType* SoCube_getClassTypeId(SoType* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -136,8 +136,8 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoDB_init")]
-		public static extern void ip();
+		[DllImport("Inventor")]
+		public static extern void SoDB_init();
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -146,38 +146,38 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SbPList_expand")]
-		public static extern unsafe void iq(SbPList* p0, int p1);
+		[DllImport("Inventor")]
+		public static extern unsafe void SbPList_expand(SbPList* p0, int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoField_evaluate")]
-		public static extern unsafe void ir(SoField* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe void SoField_evaluate(SoField* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoCallbackAction_destruct")]
-		public static extern unsafe void it(SoCallbackAction* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe void SoCallbackAction_destruct(SoCallbackAction* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoSearchAction_destruct")]
-		public static extern unsafe void iu(SoSearchAction* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe void SoSearchAction_destruct(SoSearchAction* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoLight_getClassTypeId")]
-		public static extern unsafe SoType* iv(SoType* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe SoType* SoLight_getClassTypeId(SoType* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoSearchAction_getPath")]
-		public static extern unsafe SoPath* ix(SoSearchAction* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe SoPath* SoSearchAction_getPath(SoSearchAction* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoPointLight_getClassTypeId")]
-		public static extern unsafe SoType* iy(SoType* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe SoType* SoPointLight_getClassTypeId(SoType* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -186,8 +186,8 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoPath_getTail")]
-		public static extern unsafe SoNode* ja(SoPath* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe SoNode* SoPath_getTail(SoPath* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -196,46 +196,46 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoAction_apply")]
-		public static extern unsafe void jc(SoAction* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe void SoAction_apply(SoAction* p0, 
 			SoNode* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoSearchAction_setInterest")]
-		public static extern unsafe void jd(SoSearchAction* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe void SoSearchAction_setInterest(SoSearchAction* p0, 
 			int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoDirectionalLight_getClassTypeId")]
-		public static extern unsafe SoType* je(SoType* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe SoType* SoDirectionalLight_getClassTypeId(SoType* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoSearchAction_setType")]
-		public static extern unsafe void jf(SoSearchAction* p0, SoType p1, 
+		[DllImport("Inventor")]
+		public static extern unsafe void SoSearchAction_setType(SoSearchAction* p0, SoType p1, 
 			int p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		[DllImport("Inventor", EntryPoint = "SoSearchAction_construct")]
-		public static extern unsafe SoSearchAction* jg(
+		[DllImport("Inventor")]
+		public static extern unsafe SoSearchAction* SoSearchAction_construct(
 			SoSearchAction* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		[DllImport("Inventor", EntryPoint = "SoCallbackAction_construct")]
-		public static extern unsafe SoCallbackAction* jh(
+		[DllImport("Inventor")]
+		public static extern unsafe SoCallbackAction* SoCallbackAction_construct(
 			SoCallbackAction* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		[DllImport("Inventor", EntryPoint = "SbPList_construct")]
-		public static extern unsafe SbPList* hv(SbPList* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe SbPList* SbPList_construct(SbPList* p0, 
 			int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -248,34 +248,34 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoLazyElement_getTransparency")]
-		public static extern unsafe float jk(SoState* p0, int p1);
+		[DllImport("Inventor")]
+		public static extern unsafe float SoLazyElement_getTransparency(SoState* p0, int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoLazyElement_getShininess")]
-		public static extern unsafe float jl(SoState* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe float SoLazyElement_getShininess(SoState* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoLazyElement_getAmbient")]
-		public static extern unsafe SbColor* jm(SoState* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe SbColor* SoLazyElement_getAmbient(SoState* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoLazyElement_getEmissive")]
-		public static extern unsafe SbColor* jn(SoState* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe SbColor* SoLazyElement_getEmissive(SoState* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoLazyElement_getDiffuse")]
-		public static extern unsafe SbColor* jo(SoState* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe SbColor* SoLazyElement_getDiffuse(SoState* p0, 
 			int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoLazyElement_getSpecular")]
-		public static extern unsafe SbColor* jp(SoState* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe SbColor* SoLazyElement_getSpecular(SoState* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -294,8 +294,8 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoCallbackAction_getModelMatrix")]
-		public static extern unsafe SbMatrix* jt(SoCallbackAction* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe SbMatrix* SoCallbackAction_getModelMatrix(SoCallbackAction* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -343,8 +343,8 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoCallbackAction_getTextureImage")]
-		public static extern unsafe byte* ke(SoCallbackAction* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe byte* SoCallbackAction_getTextureImage(SoCallbackAction* p0, 
 			SbVec2s* p1, int* p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -361,8 +361,8 @@ namespace WinRay
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		[DllImport("Inventor", EntryPoint = "SbColor_construct")]
-		public static extern unsafe SbColor* kh(SbColor* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe SbColor* SbColor_construct(SbColor* p0, 
 			float p1, float p2, float p3);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -486,8 +486,8 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoAction_getState")]
-		public static extern unsafe SoState* lh(SoAction* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe SoState* SoAction_getState(SoAction* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -495,36 +495,36 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoBase_isOfType")]
-		public static extern unsafe int lj(SoBase* p0, SoType p1);
+		[DllImport("Inventor")]
+		public static extern unsafe int SoBase_isOfType(SoBase* p0, SoType p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoSFEnum_setValue")]
-		public static extern unsafe void lk(SoSFEnum* p0, int p1);
+		[DllImport("Inventor")]
+		public static extern unsafe void SoSFEnum_setValue(SoSFEnum* p0, int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoSFFloat_setValue")]
-		public static extern unsafe void ll(SoSFFloat* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe void SoSFFloat_setValue(SoSFFloat* p0, 
 			float p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoSFUShort_setValue")]
-		public static extern unsafe void lm(SoSFUShort* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe void SoSFUShort_setValue(SoSFUShort* p0, 
 			ushort p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoMFColor_setValue")]
-		public static extern unsafe void ln(SoMFColor* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe void SoMFColor_setValue(SoMFColor* p0, 
 			SbColor* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SoMFFloat_setValue")]
-		public static extern unsafe void lo(SoMFFloat* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe void SoMFFloat_setValue(SoMFFloat* p0, 
 			float p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -535,24 +535,24 @@ namespace WinRay
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		public static extern unsafe SbColor* kh(SbColor* p0);
+		public static extern unsafe SbColor* SbColor_construct(SbColor* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SbMatrix_multVecMatrix")]
-		public static extern unsafe void lq(SbMatrix* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe void SbMatrix_multVecMatrix(SbMatrix* p0, 
 			SbVec3f* p1, SbVec3f* p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SbMatrix_multDirMatrix")]
-		public static extern unsafe void lr(SbMatrix* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe void SbMatrix_multDirMatrix(SbMatrix* p0, 
 			SbVec3f* p1, SbVec3f* p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SbVec3f_dot")]
-		public static extern unsafe float ls(SbVec3f* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe float SbVec3f_dot(SbVec3f* p0, 
 			SbVec3f* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -561,13 +561,13 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SbVec3f_normalize")]
-		public static extern unsafe float lu(SbVec3f* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe float SbVec3f_normalize(SbVec3f* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SbVec3f_scale")]
-		public static extern unsafe SbVec3f* lv(SbVec3f* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe SbVec3f* SbVec3f_scale(SbVec3f* p0, 
 			float p1, SbVec3f* p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -577,20 +577,20 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SbVec3f_add")]
-		public static extern unsafe SbVec3f* lw(SbVec3f* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe SbVec3f* SbVec3f_add(SbVec3f* p0, 
 			SbVec3f* p1, SbVec3f* p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SbMatrix_inverse")]
-		public static extern unsafe SbMatrix* lx(SbMatrix* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe SbMatrix* SbMatrix_inverse(SbMatrix* p0, 
 			SbMatrix* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SbMatrix_transpose")]
-		public static extern unsafe SbMatrix* ly(SbMatrix* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe SbMatrix* SbMatrix_transpose(SbMatrix* p0, 
 			SbMatrix* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -600,19 +600,19 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SbVec3f_multiplyAssign")]
-		public static extern unsafe SbVec3f* ma(SbVec3f* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe SbVec3f* SbVec3f_multiplyAssign(SbVec3f* p0, 
 			float p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe SbVec3f* lv(SbVec3f* p0, 
+		public static extern unsafe SbVec3f* SbVec3f_scale(SbVec3f* p0, 
 			SbVec3f* p1, float p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		public static extern unsafe SbColor* kh(SbColor* p0, 
+		public static extern unsafe SbColor* SbColor_construct(SbColor* p0, 
 			SbVec3f* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -623,8 +623,8 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SbVec3f_subtract")]
-		public static extern unsafe SbVec3f* mc(SbVec3f* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe SbVec3f* SbVec3f_subtract(SbVec3f* p0, 
 			SbVec3f* p1, SbVec3f* p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -670,8 +670,8 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "SbVec3f_addAssign")]
-		public static extern unsafe SbVec3f* mi(SbVec3f* p0, 
+		[DllImport("Inventor")]
+		public static extern unsafe SbVec3f* SbVec3f_addAssign(SbVec3f* p0, 
 			SbVec3f* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -701,8 +701,8 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "std_String_base_Xran")]
-		public static extern unsafe void mk(std._String_base* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe void std_String_base_Xran(std._String_base* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -718,8 +718,8 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor", EntryPoint = "std_String_base_Xlen")]
-		public static extern unsafe void ml(std._String_base* p0);
+		[DllImport("Inventor")]
+		public static extern unsafe void std_String_base_Xlen(std._String_base* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -763,8 +763,8 @@ namespace WinRay
 			MethodImplOptions.PreserveSig)]
 		public static extern uint _WinMainCRTStartup();
 		[System.Security.SuppressUnmanagedCodeSecurity()]
-		[DllImport("Inventor", EntryPoint = "SoCallbackAction_addPreCallback")]
-		public static extern unsafe void mp(SoCallbackAction* p0, SoType p1, 
+		[DllImport("Inventor")]
+		public static extern unsafe void SoCallbackAction_addPreCallback(SoCallbackAction* p0, SoType p1, 
 			SoCallbackActionCB p2, void* p3);
         // End P/Invokes
         // Begin wrappers
@@ -842,7 +842,7 @@ namespace WinRay
         }
         
         [SpecialName()]
-        public static unsafe SbVec3f* cv(SbVec3f* d) {
+        public static unsafe SbVec3f* SbVec3f_construct(SbVec3f* d) {
             SbVec3f* __retval = d;
             return (__retval);
         }
@@ -851,84 +851,85 @@ namespace WinRay
         /// Returns the address of component i, 4 bytes per float. Valid i are 0, 1 and 2, and the
         /// range is not checked.
         /// </summary>
-        public static unsafe float* cw(SbVec3f* d, 
+        public static unsafe float* SbVec3f_index(SbVec3f* d, 
             int i) {
             float* __retval = (&(*((float*)((nint)((byte*)d) + i * 4))));
             return (__retval);
         }
         
-        public static unsafe float* mm(SbVec3f* d, 
+        public static unsafe float* SbVec3f_indexConst(SbVec3f* d, 
             int i) {
             float* __retval = (&(*((float*)((nint)((byte*)d) + i * 4))));
             return (__retval);
         }
         
         /// <summary>
-        /// Appends item to the list. Asking cz for the slot at the count grows the list by one.
+        /// Appends item to the list. Asking SbPList_index for the slot at the count grows the list
+        /// by one.
         /// </summary>
-        public static unsafe void cx(SbPList* d, 
+        public static unsafe void SbPList_append(SbPList* d, 
             void* item) {
-            *(cz(d, cy(d))) = item;
+            *(SbPList_index(d, SbPList_getLength(d))) = item;
         }
         
         /// <summary>
         /// The element count is the int at offset 4 of the list.
         /// </summary>
-        public static unsafe int cy(SbPList* d) {
+        public static unsafe int SbPList_getLength(SbPList* d) {
             int __retval = (int)(*((int*)((nint)((byte*)d) + 4)));
             return (__retval);
         }
         
         /// <summary>
         /// Returns the address of slot index in the list. Asking for an index at or past the count
-        /// first calls iq with index + 1, so reading past the end changes the list.
+        /// first calls SbPList_expand with index + 1, so reading past the end changes the list.
         /// </summary>
-        public static unsafe void** cz(SbPList* d, 
+        public static unsafe void** SbPList_index(SbPList* d, 
             int index) {
-            if (index >= cy(d))
-                iq(d, index + 1);
+            if (index >= SbPList_getLength(d))
+                SbPList_expand(d, index + 1);
             // Slots are read from the array pointer stored at offset 8, one pointer size apart.
             void** __retval = (&(*((void**)(*((nint*)((nint)((byte*)d) + 8)) + index * sizeof(nint)))));
             return (__retval);
         }
         
-        public static unsafe short da(SoType* d) {
+        public static unsafe short SoType_getKey(SoType* d) {
             short __retval = (short)(*((short*)d));
             return (__retval);
         }
         
         /// <summary>
-        /// All four list kinds are handed to hv as SbPList. This relies on them sharing that layout
-        /// from offset 0.
+        /// All four list kinds are handed to SbPList_construct as SbPList. This relies on them
+        /// sharing that layout from offset 0.
         /// </summary>
         [SpecialName()]
-        public static unsafe SoAuditorList* dc(SoAuditorList* d, 
+        public static unsafe SoAuditorList* SoAuditorList_construct(SoAuditorList* d, 
             SoAuditorList* l) {
-            hv((SbPList*)d, (SbPList*)l);
+            SbPList_construct((SbPList*)d, (SbPList*)l);
             SoAuditorList* __retval = d;
             return (__retval);
         }
         
         [SpecialName()]
-        public static unsafe SoTypeList* dd(SoTypeList* d, 
+        public static unsafe SoTypeList* SoTypeList_construct(SoTypeList* d, 
             SoTypeList* l) {
-            hv((SbPList*)d, (SbPList*)l);
+            SbPList_construct((SbPList*)d, (SbPList*)l);
             SoTypeList* __retval = d;
             return (__retval);
         }
         
         [SpecialName()]
-        public static unsafe SoEngineOutputList* de(SoEngineOutputList* d, 
+        public static unsafe SoEngineOutputList* SoEngineOutputList_construct(SoEngineOutputList* d, 
             SoEngineOutputList* l) {
-            hv((SbPList*)d, (SbPList*)l);
+            SbPList_construct((SbPList*)d, (SbPList*)l);
             SoEngineOutputList* __retval = d;
             return (__retval);
         }
         
         [SpecialName()]
-        public static unsafe SoFieldList* df(SoFieldList* d, 
+        public static unsafe SoFieldList* SoFieldList_construct(SoFieldList* d, 
             SoFieldList* l) {
-            hv((SbPList*)d, (SbPList*)l);
+            SbPList_construct((SbPList*)d, (SbPList*)l);
             SoFieldList* __retval = d;
             return (__retval);
         }
@@ -937,7 +938,7 @@ namespace WinRay
         /// The target has to be constructed before cc_string_set_string writes into it.
         /// </summary>
         [SpecialName()]
-        public static unsafe SbString* dg(SbString* d, 
+        public static unsafe SbString* SbString_construct(SbString* d, 
             SbString* s) {
             cc_string_construct((cc_string*)d);
             cc_string_set_string((cc_string*)d, (cc_string*)s);
@@ -946,20 +947,20 @@ namespace WinRay
         }
         
         /// <summary>
-        /// Calls ir only when both bits 128 and 32 of the flag word at offset 4 are set. Every
-        /// getter below calls this before it reads the stored value.
+        /// Calls SoField_evaluate only when both bits 128 and 32 of the flag word at offset 4 are
+        /// set. Every getter below calls this before it reads the stored value.
         /// </summary>
-        public static unsafe void dh(SoField* d) {
+        public static unsafe void SoField_evaluateIfNeeded(SoField* d) {
             if (((*((int*)((nint)((byte*)d) + 4))) & 160) == 160)
-                ir((SoField*)d);
+                SoField_evaluate((SoField*)d);
         }
         
         /// <summary>
         /// Returns the value read back from the field after setting it, not the argument passed in.
         /// </summary>
-        public static unsafe int di(SoSFEnum* d, 
+        public static unsafe int SoSFEnum_assign(SoSFEnum* d, 
             int newvalue) {
-            lk((SoSFEnum*)d, (int)newvalue);
+            SoSFEnum_setValue((SoSFEnum*)d, (int)newvalue);
             int __retval = (int)(*((int*)((nint)((byte*)d) + 12)));
             return (__retval);
         }
@@ -968,28 +969,28 @@ namespace WinRay
         /// A single-value field keeps its value at offset 12. This is why the getters and setters
         /// here all read from that offset.
         /// </summary>
-        public static unsafe float dj(SoSFFloat* d) {
-            dh((SoField*)d);
+        public static unsafe float SoSFFloat_getValue(SoSFFloat* d) {
+            SoField_evaluateIfNeeded((SoField*)d);
             float __retval = (float)(*((float*)((nint)((byte*)d) + 12)));
             return (__retval);
         }
         
-        public static unsafe float dk(SoSFFloat* d, 
+        public static unsafe float SoSFFloat_assign(SoSFFloat* d, 
             float newvalue) {
-            ll((SoSFFloat*)d, (float)newvalue);
+            SoSFFloat_setValue((SoSFFloat*)d, (float)newvalue);
             float __retval = (float)(*((float*)((nint)((byte*)d) + 12)));
             return (__retval);
         }
         
-        public static unsafe ushort dl(SoSFUShort* d, 
+        public static unsafe ushort SoSFUShort_assign(SoSFUShort* d, 
             ushort newvalue) {
-            lm((SoSFUShort*)d, (ushort)newvalue);
+            SoSFUShort_setValue((SoSFUShort*)d, (ushort)newvalue);
             ushort __retval = (ushort)(*((ushort*)((nint)((byte*)d) + 12)));
             return (__retval);
         }
         
-        public static unsafe SbColor* dm(SoSFColor* d) {
-            dh((SoField*)d);
+        public static unsafe SbColor* SoSFColor_getValue(SoSFColor* d) {
+            SoField_evaluateIfNeeded((SoField*)d);
             SbColor* __retval = (SbColor*)((nint)((byte*)d) + 12);
             return (__retval);
         }
@@ -998,9 +999,9 @@ namespace WinRay
         /// Color entries are 12 bytes apart, three floats each, in the array whose pointer is at
         /// offset 24. idx is not checked against the count.
         /// </summary>
-        public static unsafe SbColor* dn(SoMFColor* d, 
+        public static unsafe SbColor* SoMFColor_index(SoMFColor* d, 
             int idx) {
-            dh((SoField*)d);
+            SoField_evaluateIfNeeded((SoField*)d);
             SbColor* __retval = (&(*((SbColor*)(*((nint*)((nint)((byte*)d) + 24)) + idx * 12))));
             return (__retval);
         }
@@ -1008,45 +1009,45 @@ namespace WinRay
         /// <summary>
         /// Returns val itself rather than the field's stored copy.
         /// </summary>
-        public static unsafe SbColor* dp(SoMFColor* d, 
+        public static unsafe SbColor* SoMFColor_assign(SoMFColor* d, 
             SbColor* val) {
-            ln((SoMFColor*)d, (SbColor*)val);
+            SoMFColor_setValue((SoMFColor*)d, (SbColor*)val);
             SbColor* __retval = (SbColor*)val;
             return (__retval);
         }
         
-        public static unsafe float dr(SoMFFloat* d, 
+        public static unsafe float SoMFFloat_assign(SoMFFloat* d, 
             float val) {
-            lo((SoMFFloat*)d, (float)val);
+            SoMFFloat_setValue((SoMFFloat*)d, (float)val);
             float __retval = (float)val;
             return (__retval);
         }
         
-        public static unsafe SbRotation* ds(SoSFRotation* d) {
-            dh((SoField*)d);
+        public static unsafe SbRotation* SoSFRotation_getValue(SoSFRotation* d) {
+            SoField_evaluateIfNeeded((SoField*)d);
             SbRotation* __retval = (SbRotation*)((nint)((byte*)d) + 12);
             return (__retval);
         }
         
-        public static unsafe SbVec3f* dt(SoSFVec3f* d) {
-            dh((SoField*)d);
+        public static unsafe SbVec3f* SoSFVec3f_getValue(SoSFVec3f* d) {
+            SoField_evaluateIfNeeded((SoField*)d);
             SbVec3f* __retval = (SbVec3f*)((nint)((byte*)d) + 12);
             return (__retval);
         }
         
-        public static unsafe void du(sbyte* _Left, 
+        public static unsafe void std_char_traits_assign(sbyte* _Left, 
             sbyte* _Right) {
             *((sbyte*)_Left) = (sbyte)(*((sbyte*)_Right));
         }
         
-        public static unsafe sbyte* dv(sbyte* _First1, 
+        public static unsafe sbyte* std_char_traits_copy(sbyte* _First1, 
             sbyte* _First2, 
             uint _Count) {
             sbyte* __retval = (sbyte*)memcpy((void*)_First1, (void*)_First2, (uint)_Count);
             return (__retval);
         }
         
-        public static unsafe sbyte* dw(sbyte* _First1, 
+        public static unsafe sbyte* std_char_traits_move(sbyte* _First1, 
             sbyte* _First2, 
             uint _Count) {
             sbyte* __retval = (sbyte*)memmove((void*)_First1, (void*)_First2, (uint)_Count);
@@ -1061,7 +1062,7 @@ namespace WinRay
         }
         
         [SpecialName()]
-        public static unsafe std._DebugHeapString* dy(std._DebugHeapString* d, 
+        public static unsafe std._DebugHeapString* std_DebugHeapString_construct(std._DebugHeapString* d, 
             std._DebugHeapString* _Right) {
             gq((std.w*)d, (std.w*)_Right);
             std._DebugHeapString* __retval = d;
@@ -1069,9 +1070,9 @@ namespace WinRay
         }
         
         [SpecialName()]
-        public static unsafe std._Timevec* dz(std._Timevec* d, 
+        public static unsafe std._Timevec* std_Timevec_construct(std._Timevec* d, 
             std._Timevec* _Right) {
-            ea((std._Timevec*)d, (std._Timevec*)_Right);
+            std_Timevec_assign((std._Timevec*)d, (std._Timevec*)_Right);
             std._Timevec* __retval = d;
             return (__retval);
         }
@@ -1080,7 +1081,7 @@ namespace WinRay
         /// Moves the int handle from _Right into d and zeroes the source, so only d holds it
         /// afterwards.
         /// </summary>
-        public static unsafe std._Timevec* ea(std._Timevec* d, 
+        public static unsafe std._Timevec* std_Timevec_assign(std._Timevec* d, 
             std._Timevec* _Right) {
             *((int*)d) = (int)(*((int*)_Right));
             *((int*)_Right) = 0;
@@ -1092,26 +1093,26 @@ namespace WinRay
         /// Adds a reference to the locale implementation that the int handle names. No facet table
         /// stands behind the handle in this build, so there is nothing to count.
         /// </summary>
-        public static void eb(int _Ptr) {
+        public static void std_locale_addRef(int _Ptr) {
         }
         
         [SpecialName()]
-        public static unsafe std.locale* ec(std.locale* d, 
+        public static unsafe std.locale* std_locale_construct(std.locale* d, 
             std.locale* _Right) {
             *((int*)d) = (int)(*((int*)_Right));
-            eb((int)(*((int*)d)));
+            std_locale_addRef((int)(*((int*)d)));
             std.locale* __retval = d;
             return (__retval);
         }
         
-        public static unsafe int ed(SoSFBool* d) {
-            dh((SoField*)d);
+        public static unsafe int SoSFBool_getValue(SoSFBool* d) {
+            SoField_evaluateIfNeeded((SoField*)d);
             int __retval = (int)(*((int*)((nint)((byte*)d) + 12)));
             return (__retval);
         }
         
-        public static unsafe int ee(SoSFInt32* d) {
-            dh((SoField*)d);
+        public static unsafe int SoSFInt32_getValue(SoSFInt32* d) {
+            SoField_evaluateIfNeeded((SoField*)d);
             int __retval = (int)(*((int*)((nint)((byte*)d) + 12)));
             return (__retval);
         }
@@ -1121,7 +1122,7 @@ namespace WinRay
         /// built value.
         /// </summary>
         [SpecialName()]
-        public static unsafe FENVIVIKObjectData* ef(FENVIVIKObjectData* d) {
+        public static unsafe FENVIVIKObjectData* FENVIVIKObjectData_construct(FENVIVIKObjectData* d) {
             *((int*)((nint)((byte*)d) + 12)) = 0;
             *((int*)d) = 0;
             *((int*)((nint)((byte*)d) + 4)) = 0;
@@ -1169,7 +1170,7 @@ namespace WinRay
         /// Maps randFloat onto [0, 0.999], short of 1 so that a sample at pixel x plus it stays in
         /// pixel x, even at x = 2047 where a float's step is 0.0001.
         /// </summary>
-        public static float eh() {
+        public static float randFraction() {
             float __retval = (float)((randFloat() + 1) * 0.4995F);
             return (__retval);
         }
@@ -1177,7 +1178,7 @@ namespace WinRay
         /// <summary>
         /// A random point of the unit disk, by rejection from the square that randFloat covers.
         /// </summary>
-        public static unsafe void ei(float* x, 
+        public static unsafe void randDisk(float* x, 
             float* y) {
             do {
                 *x = randFloat();
@@ -1186,13 +1187,13 @@ namespace WinRay
         }
         
         /// <summary>
-        /// The shown single-argument cv returns its pointer unchanged, so neither vector is
-        /// written.
+        /// The shown single-argument SbVec3f_construct returns its pointer unchanged, so neither
+        /// vector is written.
         /// </summary>
         [SpecialName()]
-        public static unsafe Ray* ej(Ray* d) {
-            cv((SbVec3f*)d);
-            cv((SbVec3f*)((nint)((byte*)d) + 12));
+        public static unsafe Ray* Ray_construct(Ray* d) {
+            SbVec3f_construct((SbVec3f*)d);
+            SbVec3f_construct((SbVec3f*)((nint)((byte*)d) + 12));
             Ray* __retval = d;
             return (__retval);
         }
@@ -1200,36 +1201,36 @@ namespace WinRay
         /// <summary>
         /// The second vector, at offset 12, is returned here. el returns the one at offset 0.
         /// </summary>
-        public static unsafe SbVec3f* ek(Ray* d) {
+        public static unsafe SbVec3f* Ray_getDirection(Ray* d) {
             SbVec3f* __retval = (SbVec3f*)((nint)((byte*)d) + 12);
             return (__retval);
         }
         
-        public static unsafe SbVec3f* el(Ray* d) {
+        public static unsafe SbVec3f* Ray_getOrigin(Ray* d) {
             SbVec3f* __retval = (SbVec3f*)d;
             return (__retval);
         }
         
-        public static unsafe void em(Ray* d, 
+        public static unsafe void Ray_setValue(Ray* d, 
             SbVec3f* origin, SbVec3f* direction) {
-            *el(d) = *origin;
-            *ek(d) = *direction;
+            *Ray_getOrigin(d) = *origin;
+            *Ray_getDirection(d) = *direction;
         }
         
         /// <summary>
         /// The origin at offset 0 and the direction at offset 12 are each transformed in place. The
         /// same pointer is passed as both input and output.
         /// </summary>
-        public static unsafe void en(Ray* d, 
+        public static unsafe void Ray_transform(Ray* d, 
             SbMatrix* matr) {
-            lq((SbMatrix*)matr, (SbVec3f*)d, (SbVec3f*)d);
-            lr((SbMatrix*)matr, (SbVec3f*)((nint)((byte*)d) + 12), (SbVec3f*)((nint)((byte*)d) + 12));
+            SbMatrix_multVecMatrix((SbMatrix*)matr, (SbVec3f*)d, (SbVec3f*)d);
+            SbMatrix_multDirMatrix((SbMatrix*)matr, (SbVec3f*)((nint)((byte*)d) + 12), (SbVec3f*)((nint)((byte*)d) + 12));
         }
         
         /// <summary>
         /// Shininess is stored at offset 40 with no range check.
         /// </summary>
-        public static unsafe void es(Object3d* d, 
+        public static unsafe void Object3d_setShininess(Object3d* d, 
             float shininess) {
             *((float*)((nint)((byte*)d) + 40)) = (float)((float)shininess);
         }
@@ -1237,7 +1238,7 @@ namespace WinRay
         /// <summary>
         /// Transparency is stored at offset 44 with no range check.
         /// </summary>
-        public static unsafe void et(Object3d* d, 
+        public static unsafe void Object3d_setTransparency(Object3d* d, 
             float transparency) {
             *((float*)((nint)((byte*)d) + 44)) = (float)((float)transparency);
         }
@@ -1248,12 +1249,12 @@ namespace WinRay
         /// than 1e-4 is not taken, so a ray leaving the surface does not find it again.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        public static unsafe bool eu(Sphere* d, 
+        public static unsafe bool Sphere_intersect(Sphere* d, 
             Ray* r, Hit* h) {
             float radius = *((float*)((nint)((byte*)d) + 208));
-            float a = ls(ek(r), ek(r));
-            float b = ls(el(r), ek(r));
-            float disc = b * b - a * (ls(el(r), el(r)) - radius * radius);
+            float a = SbVec3f_dot(Ray_getDirection(r), Ray_getDirection(r));
+            float b = SbVec3f_dot(Ray_getOrigin(r), Ray_getDirection(r));
+            float disc = b * b - a * (SbVec3f_dot(Ray_getOrigin(r), Ray_getOrigin(r)) - radius * radius);
             if (disc < 0)
                 return false;
             float t = (-b - sqrtf(disc)) / a;
@@ -1264,26 +1265,27 @@ namespace WinRay
             SbVec3f* q = (SbVec3f*)((nint)((byte*)h) + 36);
             *((float*)((nint)((byte*)h) + 28)) = t;
             *((int*)((nint)((byte*)h) + 32)) = -1;
-            lv(q, t, ek(r));
-            lw(q, el(r), q);
-            lv((SbVec3f*)((nint)((byte*)h) + 16), 1 / radius, q);
+            SbVec3f_scale(q, t, Ray_getDirection(r));
+            SbVec3f_add(q, Ray_getOrigin(r), q);
+            SbVec3f_scale((SbVec3f*)((nint)((byte*)h) + 16), 1 / radius, q);
             return true;
         }
         
         /// <summary>
-        /// Intersects the object-space ray r with the cube, one fd slab per axis against half the
-        /// width, height and depth at offsets 208, 212 and 216. The entry face is taken, or the exit
-        /// face when the ray starts inside; the face number is axis * 2, + 1 on the positive side.
+        /// Intersects the object-space ray r with the cube, one Cube_intersectSlab slab per axis
+        /// against half the width, height and depth at offsets 208, 212 and 216. The entry face is
+        /// taken, or the exit face when the ray starts inside; the face number is axis * 2, + 1 on
+        /// the positive side.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        public static unsafe bool ev(Cube* d, 
+        public static unsafe bool Cube_intersect(Cube* d, 
             Ray* r, Hit* h) {
             float tn = -1e30F, tf = 1e30F;
             int axisIn = 0, axisOut = 0;
             for (int i = 0; i < 3; i++) {
                 float half = (*((float*)((nint)((byte*)d) + 208 + i * 4))) / 2;
                 float t1 = -1e30F, t2 = 1e30F;
-                if (!fd(d, *cw(el(r), i), *cw(ek(r), i), -half, half, &t1, &t2))
+                if (!Cube_intersectSlab(d, *SbVec3f_index(Ray_getOrigin(r), i), *SbVec3f_index(Ray_getDirection(r), i), -half, half, &t1, &t2))
                     return false;
                 if (t1 > tn) {
                     tn = t1;
@@ -1301,12 +1303,12 @@ namespace WinRay
                 axisIn = axisOut;
             }
             SbVec3f* q = (SbVec3f*)((nint)((byte*)h) + 36);
-            lv(q, tn, ek(r));
-            lw(q, el(r), q);
-            float side = (*cw(q, axisIn) < 0) ? -1.0F : 1.0F;
+            SbVec3f_scale(q, tn, Ray_getDirection(r));
+            SbVec3f_add(q, Ray_getOrigin(r), q);
+            float side = (*SbVec3f_index(q, axisIn) < 0) ? -1.0F : 1.0F;
             *((float*)((nint)((byte*)h) + 28)) = tn;
             *((int*)((nint)((byte*)h) + 32)) = axisIn * 2 + ((side > 0) ? 1 : 0);
-            cv((SbVec3f*)((nint)((byte*)h) + 16), (axisIn == 0) ? side : 0, (axisIn == 1) ? side : 0, (axisIn == 2) ? side : 0);
+            SbVec3f_construct((SbVec3f*)((nint)((byte*)h) + 16), (axisIn == 0) ? side : 0, (axisIn == 1) ? side : 0, (axisIn == 2) ? side : 0);
             return true;
         }
         
@@ -1316,18 +1318,18 @@ namespace WinRay
         /// space, the normal by the transposed inverse.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        public static unsafe bool ew(Object3d* d, 
+        public static unsafe bool Object3d_intersect(Object3d* d, 
             Ray* r, Hit* h) {
             Ray o = *r;
             SbMatrix* inverse = (SbMatrix*)((nint)((byte*)d) + 124);
-            en(&o, inverse);
-            bool hit = ((*((int*)d)) == 1) ? eu((Sphere*)d, &o, h) : ev((Cube*)d, &o, h);
+            Ray_transform(&o, inverse);
+            bool hit = ((*((int*)d)) == 1) ? Sphere_intersect((Sphere*)d, &o, h) : Cube_intersect((Cube*)d, &o, h);
             if (!hit)
                 return false;
             SbMatrix transposed;
-            lq((SbMatrix*)((nint)((byte*)d) + 60), (SbVec3f*)((nint)((byte*)h) + 36), (SbVec3f*)((nint)((byte*)h) + 4));
-            lr(ly(inverse, &transposed), (SbVec3f*)((nint)((byte*)h) + 16), (SbVec3f*)((nint)((byte*)h) + 16));
-            lu((SbVec3f*)((nint)((byte*)h) + 16));
+            SbMatrix_multVecMatrix((SbMatrix*)((nint)((byte*)d) + 60), (SbVec3f*)((nint)((byte*)h) + 36), (SbVec3f*)((nint)((byte*)h) + 4));
+            SbMatrix_multDirMatrix(SbMatrix_transpose(inverse, &transposed), (SbVec3f*)((nint)((byte*)h) + 16), (SbVec3f*)((nint)((byte*)h) + 16));
+            SbVec3f_normalize((SbVec3f*)((nint)((byte*)h) + 16));
             return true;
         }
         
@@ -1336,7 +1338,7 @@ namespace WinRay
         /// texture at offset 200 when the camera's texture setting is on. A sphere maps longitude
         /// (from the back, -z) and latitude onto the image, a cube maps each face whole.
         /// </summary>
-        public static unsafe void ex(Camera* c, 
+        public static unsafe void Object3d_getDiffuse(Camera* c, 
             Object3d* d, Hit* h, SbColor* kd) {
             *kd = *((SbColor*)((nint)((byte*)d) + 4));
             byte* image = (byte*)(*((nint*)((nint)((byte*)d) + 200)));
@@ -1346,18 +1348,18 @@ namespace WinRay
             float s, t;
             if ((*((int*)d)) == 1) {
                 float radius = *((float*)((nint)((byte*)d) + 208));
-                float rxz = sqrtf(*cw(q, 0) * *cw(q, 0) + *cw(q, 2) * *cw(q, 2));
-                t = 1 - acosf(Math.Max(-1, Math.Min(1, *cw(q, 1) / radius))) / (float)Math.PI;
-                s = (rxz > 0) ? acosf(Math.Max(-1, Math.Min(1, -*cw(q, 2) / rxz))) / (2 * (float)Math.PI) : 0;
-                if (*cw(q, 0) > 0)
+                float rxz = sqrtf(*SbVec3f_index(q, 0) * *SbVec3f_index(q, 0) + *SbVec3f_index(q, 2) * *SbVec3f_index(q, 2));
+                t = 1 - acosf(Math.Max(-1, Math.Min(1, *SbVec3f_index(q, 1) / radius))) / (float)Math.PI;
+                s = (rxz > 0) ? acosf(Math.Max(-1, Math.Min(1, -*SbVec3f_index(q, 2) / rxz))) / (2 * (float)Math.PI) : 0;
+                if (*SbVec3f_index(q, 0) > 0)
                     s = 1 - s;
             } // End of conditional section
             else {
                 // The face's two other axes: x faces use z and y, y faces x and z, z faces x and y.
                 int face = *((int*)((nint)((byte*)h) + 32)), axis = face / 2;
                 int ua = (axis == 0) ? 2 : 0, va = (axis == 1) ? 2 : 1;
-                s = *cw(q, ua) / *((float*)((nint)((byte*)d) + 208 + ua * 4)) + 0.5F;
-                t = *cw(q, va) / *((float*)((nint)((byte*)d) + 208 + va * 4)) + 0.5F;
+                s = *SbVec3f_index(q, ua) / *((float*)((nint)((byte*)d) + 208 + ua * 4)) + 0.5F;
+                t = *SbVec3f_index(q, va) / *((float*)((nint)((byte*)d) + 208 + va * 4)) + 0.5F;
                 // Seen from outside, s runs along -z on the +x face (1) and along -x on the -z face
                 // (4), and t along -z on the top face (3).
                 if (face == 1 || face == 4)
@@ -1370,26 +1372,26 @@ namespace WinRay
             int px = Math.Max(0, Math.Min(w - 1, (int)(s * w))), py = Math.Max(0, Math.Min(ht - 1, (int)(t * ht)));
             byte* texel = image + (py * w + px) * nc;
             for (int k = 0; k < 3; k++)
-                *cw((SbVec3f*)kd, k) *= texel[(nc < 3) ? 0 : k] / 255.0F;
+                *SbVec3f_index((SbVec3f*)kd, k) *= texel[(nc < 3) ? 0 : k] / 255.0F;
         }
         
         /// <summary>
         /// Fills the Object3d from the callback action's state: the material colours, shininess and
         /// transparency, the model matrix and its inverse, and a copy of the texture image in force.
         /// </summary>
-        public static unsafe void ey(Object3d* d, 
+        public static unsafe void Object3d_readState(Object3d* d, 
             SoCallbackAction* a) {
-            SoState* state = lh((SoAction*)a);
-            *((SbColor*)((nint)((byte*)d) + 4)) = *jo(state, 0);
-            *((SbColor*)((nint)((byte*)d) + 16)) = *jp(state);
-            *((SbColor*)((nint)((byte*)d) + 28)) = *jm(state);
-            *((SbColor*)((nint)((byte*)d) + 48)) = *jn(state);
-            es(d, jl(state));
-            et(d, jk(state, 0));
-            *((SbMatrix*)((nint)((byte*)d) + 60)) = *jt(a);
-            lx((SbMatrix*)((nint)((byte*)d) + 60), (SbMatrix*)((nint)((byte*)d) + 124));
+            SoState* state = SoAction_getState((SoAction*)a);
+            *((SbColor*)((nint)((byte*)d) + 4)) = *SoLazyElement_getDiffuse(state, 0);
+            *((SbColor*)((nint)((byte*)d) + 16)) = *SoLazyElement_getSpecular(state);
+            *((SbColor*)((nint)((byte*)d) + 28)) = *SoLazyElement_getAmbient(state);
+            *((SbColor*)((nint)((byte*)d) + 48)) = *SoLazyElement_getEmissive(state);
+            Object3d_setShininess(d, SoLazyElement_getShininess(state));
+            Object3d_setTransparency(d, SoLazyElement_getTransparency(state, 0));
+            *((SbMatrix*)((nint)((byte*)d) + 60)) = *SoCallbackAction_getModelMatrix(a);
+            SbMatrix_inverse((SbMatrix*)((nint)((byte*)d) + 60), (SbMatrix*)((nint)((byte*)d) + 124));
             SbVec2s* size = (SbVec2s*)((nint)((byte*)d) + 188);
-            byte* image = ke(a, size, (int*)((nint)((byte*)d) + 192));
+            byte* image = SoCallbackAction_getTextureImage(a, size, (int*)((nint)((byte*)d) + 192));
             if (image != null) {
                 uint bytes = (uint)(*((short*)size) * *((short*)((nint)((byte*)size) + 2)) * *((int*)((nint)((byte*)d) + 192)));
                 *((nint*)((nint)((byte*)d) + 200)) = (nint)memcpy(@new(bytes), image, bytes);
@@ -1401,7 +1403,7 @@ namespace WinRay
         /// [x1, x2]. On return t1 is never greater than t2.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        public static unsafe bool fd(Cube* e, 
+        public static unsafe bool Cube_intersectSlab(Cube* e, 
             float r, float d, float x1, float x2, float* t1, float* t2) {
             bool __retval;
             // A zero direction never reaches the planes. The test then depends only on whether r
@@ -1441,7 +1443,7 @@ namespace WinRay
         /// One coordinate of a soft-shadow offset around a light 1 unit across: spread evenly for the
         /// box setting (1) and with a triangle distribution for the tent setting (2) at offset 52.
         /// </summary>
-        public static unsafe float fg(Camera* c) {
+        public static unsafe float Camera_shadowJitter(Camera* c) {
             float __retval = ((*((int*)((nint)((byte*)c) + 52))) == 1) ? 0.5F * randFloat() : 0.25F * (randFloat() + randFloat());
             return (__retval);
         }
@@ -1453,38 +1455,39 @@ namespace WinRay
         }
         
         /// <summary>
-        /// Adds the object to the list at offset 8, the same list that fl and fm walk.
+        /// Adds the object to the list at offset 8, the same list that Scene_firstObject and
+        /// Scene_nextObject walk.
         /// </summary>
-        public static unsafe void fj(Scene* d, 
+        public static unsafe void Scene_addObject(Scene* d, 
             Object3d* obj) {
-            cx((SbPList*)((nint)((byte*)d) + 8), (void*)obj);
+            SbPList_append((SbPList*)((nint)((byte*)d) + 8), (void*)obj);
         }
         
         /// <summary>
-        /// Adds the light to the list at offset 36, the same list counted by fp.
+        /// Adds the light to the list at offset 36, the same list counted by Scene_getLightCount.
         /// </summary>
-        public static unsafe void fk(Scene* d, 
+        public static unsafe void Scene_addLight(Scene* d, 
             Light* light) {
-            cx((SbPList*)((nint)((byte*)d) + 36), (void*)light);
+            SbPList_append((SbPList*)((nint)((byte*)d) + 36), (void*)light);
         }
         
         /// <summary>
         /// Restarts the object walk. The cursor is the int at offset 0 and the object list sits at
         /// offset 8.
         /// </summary>
-        public static unsafe Object3d** fl(Scene* d) {
+        public static unsafe Object3d** Scene_firstObject(Scene* d) {
             *((int*)d) = 0;
-            Object3d** __retval = (Object3d**)cz((SbPList*)((nint)((byte*)d) + 8), 0);
+            Object3d** __retval = (Object3d**)SbPList_index((SbPList*)((nint)((byte*)d) + 8), 0);
             return (__retval);
         }
         
         /// <summary>
-        /// Advances the cursor and then returns that slot. Because cz grows the list at the end,
-        /// the caller has to bound the walk by the list count.
+        /// Advances the cursor and then returns that slot. Because SbPList_index grows the list at
+        /// the end, the caller has to bound the walk by the list count.
         /// </summary>
-        public static unsafe Object3d** fm(Scene* d) {
+        public static unsafe Object3d** Scene_nextObject(Scene* d) {
             *((int*)d) = (int)(((int)(*((int*)d))) + 1);
-            Object3d** __retval = (Object3d**)cz((SbPList*)((nint)((byte*)d) + 8), 
+            Object3d** __retval = (Object3d**)SbPList_index((SbPList*)((nint)((byte*)d) + 8), 
                 (int)(*((int*)d)));
             return (__retval);
         }
@@ -1493,34 +1496,34 @@ namespace WinRay
         /// Restarts the light walk. The cursor is the int at offset 4 and the light list sits at
         /// offset 36.
         /// </summary>
-        public static unsafe Light** fn(Scene* d) {
+        public static unsafe Light** Scene_firstLight(Scene* d) {
             *((int*)((nint)((byte*)d) + 4)) = 0;
-            Light** __retval = (Light**)cz((SbPList*)((nint)((byte*)d) + 36), 0);
+            Light** __retval = (Light**)SbPList_index((SbPList*)((nint)((byte*)d) + 36), 0);
             return (__retval);
         }
         
         /// <summary>
-        /// Works like fm but for lights. The same rule about staying under the count from fp
-        /// applies.
+        /// Works like Scene_nextObject but for lights. The same rule about staying under the count
+        /// from Scene_getLightCount applies.
         /// </summary>
-        public static unsafe Light** fo(Scene* d) {
+        public static unsafe Light** Scene_nextLight(Scene* d) {
             *((int*)((nint)((byte*)d) + 4)) = (int)(((int)(*((int*)((nint)((byte*)d) + 4)))) + 1);
-            Light** __retval = (Light**)cz((SbPList*)((nint)((byte*)d) + 36), 
+            Light** __retval = (Light**)SbPList_index((SbPList*)((nint)((byte*)d) + 36), 
                 (int)(*((int*)((nint)((byte*)d) + 4))));
             return (__retval);
         }
         
-        public static unsafe int fp(Scene* d) {
-            int __retval = (int)(cy((SbPList*)((nint)((byte*)d) + 36)));
+        public static unsafe int Scene_getLightCount(Scene* d) {
+            int __retval = (int)(SbPList_getLength((SbPList*)((nint)((byte*)d) + 36)));
             return (__retval);
         }
         
         /// <summary>
-        /// n at or past fp(d) grows the light list instead of failing.
+        /// n at or past Scene_getLightCount(d) grows the light list instead of failing.
         /// </summary>
-        public static unsafe Light** fq(Scene* d, 
+        public static unsafe Light** Scene_getLight(Scene* d, 
             int n) {
-            Light** __retval = (Light**)cz((SbPList*)((nint)((byte*)d) + 36), n);
+            Light** __retval = (Light**)SbPList_index((SbPList*)((nint)((byte*)d) + 36), n);
             return (__retval);
         }
         
@@ -1528,11 +1531,11 @@ namespace WinRay
         /// Starts both walks at 0 and sets up the empty object and light lists.
         /// </summary>
         [SpecialName()]
-        public static unsafe Scene* fr(Scene* d) {
+        public static unsafe Scene* Scene_construct(Scene* d) {
             *((int*)d) = 0;
             *((int*)((nint)((byte*)d) + 4)) = 0;
-            hv((SbPList*)((nint)((byte*)d) + 8), 4);
-            hv((SbPList*)((nint)((byte*)d) + 36), 4);
+            SbPList_construct((SbPList*)((nint)((byte*)d) + 8), 4);
+            SbPList_construct((SbPList*)((nint)((byte*)d) + 36), 4);
             Scene* __retval = d;
             return (__retval);
         }
@@ -1542,15 +1545,16 @@ namespace WinRay
         /// -1 when the ray meets nothing.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        public static unsafe bool fs(Scene* d, 
+        public static unsafe bool Scene_intersect(Scene* d, 
             Ray* r, Hit* h) {
             Hit candidate;
-            int count = cy((SbPList*)((nint)((byte*)d) + 8));
+            int count = SbPList_getLength((SbPList*)((nint)((byte*)d) + 8));
             *((int*)h) = -1;
             for (int i = 0; i < count; i++) {
-                // fm is only called while a next object exists, since it grows the list past the end.
-                Object3d** o = (i == 0) ? fl(d) : fm(d);
-                if (ew(*o, r, &candidate) && (*((int*)h) < 0 || *((float*)((nint)((byte*)&candidate) + 28)) < *((float*)((nint)((byte*)h) + 28)))) {
+                // Scene_nextObject is only called while a next object exists, since it grows the list
+                // past the end.
+                Object3d** o = (i == 0) ? Scene_firstObject(d) : Scene_nextObject(d);
+                if (Object3d_intersect(*o, r, &candidate) && (*((int*)h) < 0 || *((float*)((nint)((byte*)&candidate) + 28)) < *((float*)((nint)((byte*)h) + 28)))) {
                     *h = candidate;
                     *((int*)h) = i;
                 }
@@ -1563,27 +1567,27 @@ namespace WinRay
         /// share of the light that gets through: each object before the light lets its transparency
         /// through. With shadow jitter on, a point light is aimed at a point around it.
         /// </summary>
-        public static unsafe float ft(Camera* c, 
+        public static unsafe float Scene_traceShadow(Camera* c, 
             Scene* d, Light* l, SbVec3f* p, SbVec3f* dir) {
             float dist = 1e30F;
             if ((*((int*)l)) == 1) {
                 SbVec3f target = *((SbVec3f*)((nint)((byte*)l) + 16));
                 if ((*((int*)((nint)((byte*)c) + 52))) != 0)
                     for (int k = 0; k < 3; k++)
-                        *cw(&target, k) += fg(c);
-                mc(dir, &target, p);
-                dist = lu(dir);
+                        *SbVec3f_index(&target, k) += Camera_shadowJitter(c);
+                SbVec3f_subtract(dir, &target, p);
+                dist = SbVec3f_normalize(dir);
             } // End of conditional section
             else
-                lv(dir, -1, (SbVec3f*)((nint)((byte*)l) + 16));
+                SbVec3f_scale(dir, -1, (SbVec3f*)((nint)((byte*)l) + 16));
             Ray shadow;
             Hit h;
-            em(&shadow, p, dir);
+            Ray_setValue(&shadow, p, dir);
             float trans = 1;
-            int count = cy((SbPList*)((nint)((byte*)d) + 8));
+            int count = SbPList_getLength((SbPList*)((nint)((byte*)d) + 8));
             for (int i = 0; i < count && trans > 0; i++) {
-                Object3d** o = (i == 0) ? fl(d) : fm(d);
-                if (ew(*o, &shadow, &h) && *((float*)((nint)((byte*)&h) + 28)) < dist)
+                Object3d** o = (i == 0) ? Scene_firstObject(d) : Scene_nextObject(d);
+                if (Object3d_intersect(*o, &shadow, &h) && *((float*)((nint)((byte*)&h) + 28)) < dist)
                     trans *= *((float*)((nint)((byte*)*o) + 44));
             }
             return (trans);
@@ -1596,85 +1600,85 @@ namespace WinRay
         /// transparency's share of the ray going on through. With bounce set, one cosine-weighted
         /// diffuse bounce adds the light that other objects reflect.
         /// </summary>
-        public static unsafe void fu(Camera* c, 
+        public static unsafe void Scene_trace(Camera* c, 
             Scene* d, Ray* r, int depth, int bounce, SbColor* color) {
             Hit h;
             SbColor kd, more;
             SbVec3f view, p, dir;
             Ray next;
-            kh(color, 0, 0, 0);
-            gn(&h);
-            if (!fs(d, r, &h))
+            SbColor_construct(color, 0, 0, 0);
+            Hit_construct(&h);
+            if (!Scene_intersect(d, r, &h))
                 return;
-            Object3d* o = *((Object3d**)cz((SbPList*)((nint)((byte*)d) + 8), *((int*)&h)));
+            Object3d* o = *((Object3d**)SbPList_index((SbPList*)((nint)((byte*)d) + 8), *((int*)&h)));
             SbVec3f* n = (SbVec3f*)((nint)((byte*)&h) + 16);
             SbColor* specular = (SbColor*)((nint)((byte*)o) + 16);
-            lv(&view, -1, ek(r));
-            lu(&view);
+            SbVec3f_scale(&view, -1, Ray_getDirection(r));
+            SbVec3f_normalize(&view);
             // The normal is turned towards the viewer, so the inside of an object is lit as well.
-            if (ls(n, &view) < 0)
-                lv(n, -1, n);
-            ex(c, o, &h, &kd);
-            lw((SbVec3f*)color, (SbVec3f*)((nint)((byte*)o) + 48), (SbVec3f*)((nint)((byte*)o) + 28));
-            lv(&p, 1e-3F, n);
-            lw(&p, &p, (SbVec3f*)((nint)((byte*)&h) + 4));
+            if (SbVec3f_dot(n, &view) < 0)
+                SbVec3f_scale(n, -1, n);
+            Object3d_getDiffuse(c, o, &h, &kd);
+            SbVec3f_add((SbVec3f*)color, (SbVec3f*)((nint)((byte*)o) + 48), (SbVec3f*)((nint)((byte*)o) + 28));
+            SbVec3f_scale(&p, 1e-3F, n);
+            SbVec3f_add(&p, &p, (SbVec3f*)((nint)((byte*)&h) + 4));
             int exponent = (int)(*((float*)((nint)((byte*)o) + 40)) * 128);
-            for (int i = 0; i < fp(d); i++) {
-                Light* l = *fq(d, i);
-                float trans = ft(c, d, l, &p, &dir);
-                float nl = ls(n, &dir);
+            for (int i = 0; i < Scene_getLightCount(d); i++) {
+                Light* l = *Scene_getLight(d, i);
+                float trans = Scene_traceShadow(c, d, l, &p, &dir);
+                float nl = SbVec3f_dot(n, &dir);
                 if (trans <= 0 || nl <= 0)
                     continue;
                 // The reflection of the light's direction about the normal, against the view.
                 SbVec3f reflected;
-                lv(&reflected, 2 * nl, n);
-                mc(&reflected, &reflected, &dir);
-                float rv = Math.Max(0, ls(&reflected, &view));
+                SbVec3f_scale(&reflected, 2 * nl, n);
+                SbVec3f_subtract(&reflected, &reflected, &dir);
+                float rv = Math.Max(0, SbVec3f_dot(&reflected, &view));
                 for (int k = 0; k < 3; k++)
-                    *cw((SbVec3f*)color, k) += trans * *cw((SbVec3f*)((nint)((byte*)l) + 4), k)
-                        * (*cw((SbVec3f*)&kd, k) * nl + *cw((SbVec3f*)specular, k) * pow(rv, exponent));
+                    *SbVec3f_index((SbVec3f*)color, k) += trans * *SbVec3f_index((SbVec3f*)((nint)((byte*)l) + 4), k)
+                        * (*SbVec3f_index((SbVec3f*)&kd, k) * nl + *SbVec3f_index((SbVec3f*)specular, k) * pow(rv, exponent));
             }
-            if (depth > 1 && ls((SbVec3f*)specular, (SbVec3f*)specular) > 0) {
-                lv(&dir, 2 * ls(n, &view), n);
-                mc(&dir, &dir, &view);
-                em(&next, &p, &dir);
-                fu(c, d, &next, depth - 1, 0, &more);
+            if (depth > 1 && SbVec3f_dot((SbVec3f*)specular, (SbVec3f*)specular) > 0) {
+                SbVec3f_scale(&dir, 2 * SbVec3f_dot(n, &view), n);
+                SbVec3f_subtract(&dir, &dir, &view);
+                Ray_setValue(&next, &p, &dir);
+                Scene_trace(c, d, &next, depth - 1, 0, &more);
                 for (int k = 0; k < 3; k++)
-                    *cw((SbVec3f*)color, k) += *cw((SbVec3f*)specular, k) * *cw((SbVec3f*)&more, k);
+                    *SbVec3f_index((SbVec3f*)color, k) += *SbVec3f_index((SbVec3f*)specular, k) * *SbVec3f_index((SbVec3f*)&more, k);
             }
             float transparency = *((float*)((nint)((byte*)o) + 44));
             if (depth > 1 && transparency > 0) {
                 // The ray goes on from just behind the surface, in the same direction.
                 SbVec3f behind;
-                lv(&behind, -1e-3F, n);
-                lw(&behind, &behind, (SbVec3f*)((nint)((byte*)&h) + 4));
-                em(&next, &behind, ek(r));
-                fu(c, d, &next, depth - 1, 0, &more);
-                ma((SbVec3f*)color, 1 - transparency);
-                lv((SbVec3f*)&more, transparency, (SbVec3f*)&more);
-                mi((SbVec3f*)color, (SbVec3f*)&more);
+                SbVec3f_scale(&behind, -1e-3F, n);
+                SbVec3f_add(&behind, &behind, (SbVec3f*)((nint)((byte*)&h) + 4));
+                Ray_setValue(&next, &behind, Ray_getDirection(r));
+                Scene_trace(c, d, &next, depth - 1, 0, &more);
+                SbVec3f_multiplyAssign((SbVec3f*)color, 1 - transparency);
+                SbVec3f_scale((SbVec3f*)&more, transparency, (SbVec3f*)&more);
+                SbVec3f_addAssign((SbVec3f*)color, (SbVec3f*)&more);
             }
             if (bounce != 0) {
                 // The normal plus a random unit vector is a cosine-weighted direction; its weight
                 // cancels against the cosine, leaving the diffuse colour.
                 do {
-                    cv(&dir, randFloat(), randFloat(), randFloat());
-                } while (ls(&dir, &dir) > 1 || ls(&dir, &dir) < 1e-6F);
-                lu(&dir);
-                lw(&dir, &dir, n);
-                if (lu(&dir) < 1e-6F)
+                    SbVec3f_construct(&dir, randFloat(), randFloat(), randFloat());
+                } while (SbVec3f_dot(&dir, &dir) > 1 || SbVec3f_dot(&dir, &dir) < 1e-6F);
+                SbVec3f_normalize(&dir);
+                SbVec3f_add(&dir, &dir, n);
+                if (SbVec3f_normalize(&dir) < 1e-6F)
                     return;
-                em(&next, &p, &dir);
-                fu(c, d, &next, 1, 0, &more);
+                Ray_setValue(&next, &p, &dir);
+                Scene_trace(c, d, &next, 1, 0, &more);
                 for (int k = 0; k < 3; k++)
-                    *cw((SbVec3f*)color, k) += *cw((SbVec3f*)&kd, k) * *cw((SbVec3f*)&more, k);
+                    *SbVec3f_index((SbVec3f*)color, k) += *SbVec3f_index((SbVec3f*)&kd, k) * *SbVec3f_index((SbVec3f*)&more, k);
             }
         }
         
         /// <summary>
         /// The resolution is stored at offset 92 unchanged.
         /// </summary>
-        public static unsafe void fv(Camera* d, 
+        public static unsafe void Camera_setResolution(Camera* d, 
             int resolution) {
             *((int*)((nint)((byte*)d) + 92)) = (int)((int)resolution);
         }
@@ -1683,9 +1687,9 @@ namespace WinRay
         /// Takes the Render settings (offsets 32 to 60, n at 96; the lens radius is 1 / the f-number,
         /// 0 for the pinhole; the filter only with antialiasing, else box), works out the viewing
         /// directions from the orientation and clears the sample ring and the progressive sums for
-        /// the resolution set with fv.
+        /// the resolution set with Camera_setResolution.
         /// </summary>
-        public static unsafe void fw(Camera* d, 
+        public static unsafe void Camera_setup(Camera* d, 
             int depth, int n, int antialias, int pattern, int filter, int shadow, int texture, float focal, float fnumber) {
             int* settings = (int*)((nint)((byte*)d) + 40);
             settings[0] = antialias;
@@ -1699,9 +1703,9 @@ namespace WinRay
             *((float*)((nint)((byte*)d) + 36)) = (fnumber > 0) ? 1 / fnumber : 0;
             SbVec3f axis;
             SbRotation* orientation = (SbRotation*)((nint)((byte*)d) + 12);
-            ij(orientation, cv(&axis, 0, 0, -1), (SbVec3f*)((nint)((byte*)d) + 64));
-            ij(orientation, cv(&axis, 1, 0, 0), (SbVec3f*)((nint)((byte*)d) + 76));
-            ij(orientation, cv(&axis, 0, 1, 0), (SbVec3f*)((nint)((byte*)d) + 100));
+            SbRotation_multVec(orientation, SbVec3f_construct(&axis, 0, 0, -1), (SbVec3f*)((nint)((byte*)d) + 64));
+            SbRotation_multVec(orientation, SbVec3f_construct(&axis, 1, 0, 0), (SbVec3f*)((nint)((byte*)d) + 76));
+            SbRotation_multVec(orientation, SbVec3f_construct(&axis, 0, 1, 0), (SbVec3f*)((nint)((byte*)d) + 100));
             int res = *((int*)((nint)((byte*)d) + 92));
             uint rows = (uint)(n * 2 + 6);
             delete((void*)(*((nint*)((nint)((byte*)d) + 112))));
@@ -1719,7 +1723,7 @@ namespace WinRay
         /// random point of the lens and passes the point that the centre ray reaches at the focal
         /// distance. The direction is of unit length.
         /// </summary>
-        public static unsafe void fx(Camera* d, 
+        public static unsafe void Camera_primaryRay(Camera* d, 
             float sx, float sy, Ray* r) {
             int res = *((int*)((nint)((byte*)d) + 92));
             float h = tanf(*((float*)((nint)((byte*)d) + 28)) / 2);
@@ -1727,21 +1731,21 @@ namespace WinRay
             SbVec3f* right = (SbVec3f*)((nint)((byte*)d) + 76);
             SbVec3f* up = (SbVec3f*)((nint)((byte*)d) + 100);
             SbVec3f origin = *((SbVec3f*)d), dir, step;
-            lv(&dir, (2 * sx / res - 1) * h, right);
-            lw(&dir, &dir, lv(&step, (1 - 2 * sy / res) * h, up));
-            lw(&dir, &dir, (SbVec3f*)((nint)((byte*)d) + 64));
+            SbVec3f_scale(&dir, (2 * sx / res - 1) * h, right);
+            SbVec3f_add(&dir, &dir, SbVec3f_scale(&step, (1 - 2 * sy / res) * h, up));
+            SbVec3f_add(&dir, &dir, (SbVec3f*)((nint)((byte*)d) + 64));
             if (radius > 0) {
                 float lx, ly;
                 SbVec3f focus;
-                lv(&focus, *((float*)((nint)((byte*)d) + 32)), &dir);
-                lw(&focus, &focus, &origin);
-                ei(&lx, &ly);
-                lw(&origin, &origin, lv(&step, radius * lx, right));
-                lw(&origin, &origin, lv(&step, radius * ly, up));
-                mc(&dir, &focus, &origin);
+                SbVec3f_scale(&focus, *((float*)((nint)((byte*)d) + 32)), &dir);
+                SbVec3f_add(&focus, &focus, &origin);
+                randDisk(&lx, &ly);
+                SbVec3f_add(&origin, &origin, SbVec3f_scale(&step, radius * lx, right));
+                SbVec3f_add(&origin, &origin, SbVec3f_scale(&step, radius * ly, up));
+                SbVec3f_subtract(&dir, &focus, &origin);
             }
-            lu(&dir);
-            em(r, &origin, &dir);
+            SbVec3f_normalize(&dir);
+            Ray_setValue(r, &origin, &dir);
         }
         
         /// <summary>
@@ -1749,20 +1753,20 @@ namespace WinRay
         /// on: a random point of the pixel, the lens and shadow jitter in force and one diffuse
         /// bounce. The pixel's running mean, the scan-line pass included, goes into drawing.
         /// </summary>
-        public static unsafe void fy(Camera* d, 
+        public static unsafe void Camera_progressiveSample(Camera* d, 
             Scene* s, System.Drawing.Bitmap drawing) {
             int res = *((int*)((nint)((byte*)d) + 92));
             int p = *((int*)((nint)((byte*)d) + 128));
             float* sum = (float*)(*((nint*)((nint)((byte*)d) + 136))) + p * 4;
             Ray r;
             SbColor color;
-            fx(d, p % res + eh(), p / res + eh(), &r);
-            fu(d, s, &r, *((int*)((nint)((byte*)d) + 60)), 1, &color);
+            Camera_primaryRay(d, p % res + randFraction(), p / res + randFraction(), &r);
+            Scene_trace(d, s, &r, *((int*)((nint)((byte*)d) + 60)), 1, &color);
             for (int k = 0; k < 3; k++)
-                sum[k] += *cw((SbVec3f*)&color, k);
+                sum[k] += *SbVec3f_index((SbVec3f*)&color, k);
             sum[3] += 1;
-            kh(&color, sum[0] / sum[3], sum[1] / sum[3], sum[2] / sum[3]);
-            gf(drawing, p % res, p / res, &color);
+            SbColor_construct(&color, sum[0] / sum[3], sum[1] / sum[3], sum[2] / sum[3]);
+            setPixel(drawing, p % res, p / res, &color);
             *((int*)((nint)((byte*)d) + 128)) = (p + 1) % (res * res);
         }
         
@@ -1770,9 +1774,9 @@ namespace WinRay
         /// Returns three entries per wrapped position. With period 16, pos 17 wraps to 1 and yields
         /// 3.
         /// </summary>
-        public static unsafe int fz(Camera* d, 
+        public static unsafe int Camera_colourRow(Camera* d, 
             int pos) {
-            int __retval = (int)(((int)(ga((Camera*)d, (int)pos))) * 3);
+            int __retval = (int)(((int)(Camera_ringRow((Camera*)d, (int)pos))) * 3);
             return (__retval);
         }
         
@@ -1781,7 +1785,7 @@ namespace WinRay
         /// period is 16, so 17 becomes 1 and -3 becomes 13. Each loop removes one period at a time,
         /// so positions far outside the range take many steps.
         /// </summary>
-        public static unsafe int ga(Camera* d, 
+        public static unsafe int Camera_ringRow(Camera* d, 
             int pos) {
             while (pos >= ((int)(*((int*)((nint)((byte*)d) + 96)))) * 2 + 6)
                 pos = (int)(pos - (((int)(*((int*)((nint)((byte*)d) + 96)))) * 2 + 6));
@@ -1793,10 +1797,10 @@ namespace WinRay
         
         /// <summary>
         /// Adds the sample's colour, with the filter's weight, into each pixel the filter reaches
-        /// around (sx, sy): colours in the ring at offset 112 (entry fz(row) * res + x * 3), weights
-        /// in the ring at offset 120 (entry ga(row) * res + x).
+        /// around (sx, sy): colours in the ring at offset 112 (entry Camera_colourRow(row) * res +
+        /// x * 3), weights in the ring at offset 120 (entry Camera_ringRow(row) * res + x).
         /// </summary>
-        public static unsafe void gb(Camera* d, 
+        public static unsafe void Camera_addSample(Camera* d, 
             SbColor* color, float sx, float sy) {
             int res = *((int*)((nint)((byte*)d) + 92));
             float* colours = (float*)(*((nint*)((nint)((byte*)d) + 112)));
@@ -1805,12 +1809,12 @@ namespace WinRay
                 for (int x = (int)sx - 2; x <= (int)sx + 2; x++) {
                     if (x < 0 || y < 0 || x >= res || y >= res)
                         continue;
-                    float w = gc(d, x + 0.5F - sx) * gc(d, y + 0.5F - sy);
+                    float w = Camera_filterWeight(d, x + 0.5F - sx) * Camera_filterWeight(d, y + 0.5F - sy);
                     if (w == 0)
                         continue;
                     for (int k = 0; k < 3; k++)
-                        colours[fz(d, y) * res + x * 3 + k] += w * *cw((SbVec3f*)color, k);
-                    weights[ga(d, y) * res + x] += w;
+                        colours[Camera_colourRow(d, y) * res + x * 3 + k] += w * *SbVec3f_index((SbVec3f*)color, k);
+                    weights[Camera_ringRow(d, y) * res + x] += w;
                 }
         }
         
@@ -1820,7 +1824,7 @@ namespace WinRay
         /// edge counts in one pixel only, tent (1) falling to 0 at 1 pixel, and
         /// Mitchell-Netravali with B = C = 1/3 (2), negative between 1 and 2 pixels.
         /// </summary>
-        public static unsafe float gc(Camera* d, 
+        public static unsafe float Camera_filterWeight(Camera* d, 
             float x) {
             switch (*((int*)((nint)((byte*)d) + 48))) {
                 case 0:
@@ -1849,7 +1853,7 @@ namespace WinRay
         /// grid's cells or at random), else one through the centre. Rows that no later line's
         /// samples reach any more are written into drawing; returns the first row not yet written.
         /// </summary>
-        public static unsafe int ge(Camera* d, 
+        public static unsafe int Camera_traceLine(Camera* d, 
             Scene* s, System.Drawing.Bitmap drawing, int sl) {
             int res = *((int*)((nint)((byte*)d) + 92));
             int* settings = (int*)((nint)((byte*)d) + 40);
@@ -1862,22 +1866,22 @@ namespace WinRay
             for (int x = 0; x < res; x++)
                 for (int j = 0; j < n; j++)
                     for (int i = 0; i < n; i++) {
-                        float sx = x + gj(pattern, i, n);
-                        float sy = sl + gj(pattern, j, n);
-                        fx(d, sx, sy, &r);
-                        fu(d, s, &r, settings[5], 0, &color);
-                        gb(d, &color, sx, sy);
+                        float sx = x + samplePosition(pattern, i, n);
+                        float sy = sl + samplePosition(pattern, j, n);
+                        Camera_primaryRay(d, sx, sy, &r);
+                        Scene_trace(d, s, &r, settings[5], 0, &color);
+                        Camera_addSample(d, &color, sx, sy);
                     }
             int last = (sl == res - 1) ? res - 1 : sl - lag;
             for (int y = Math.Max(0, sl - lag); y <= last; y++) {
-                float* colours = (float*)(*((nint*)((nint)((byte*)d) + 112))) + fz(d, y) * res;
-                float* weights = (float*)(*((nint*)((nint)((byte*)d) + 120))) + ga(d, y) * res;
+                float* colours = (float*)(*((nint*)((nint)((byte*)d) + 112))) + Camera_colourRow(d, y) * res;
+                float* weights = (float*)(*((nint*)((nint)((byte*)d) + 120))) + Camera_ringRow(d, y) * res;
                 for (int x = 0; x < res; x++) {
                     float* sum = (float*)(*((nint*)((nint)((byte*)d) + 136))) + (y * res + x) * 4;
                     float w = (weights[x] != 0) ? weights[x] : 1;
-                    kh((SbColor*)sum, colours[x * 3] / w, colours[x * 3 + 1] / w, colours[x * 3 + 2] / w);
+                    SbColor_construct((SbColor*)sum, colours[x * 3] / w, colours[x * 3 + 1] / w, colours[x * 3 + 2] / w);
                     sum[3] = 1;
-                    gf(drawing, x, y, (SbColor*)sum);
+                    setPixel(drawing, x, y, (SbColor*)sum);
                     colours[x * 3] = colours[x * 3 + 1] = colours[x * 3 + 2] = weights[x] = 0;
                 }
             }
@@ -1890,20 +1894,20 @@ namespace WinRay
         /// middle of cell i (uniform, 0), anywhere in cell i (jittered, 1) or anywhere in the pixel
         /// (random, 2).
         /// </summary>
-        public static float gj(int pattern, 
+        public static float samplePosition(int pattern, 
             int i, int n) {
-            float __retval = (float)((pattern == 0) ? (i + 0.5F) / n : (pattern == 1) ? (i + eh()) / n : eh());
+            float __retval = (float)((pattern == 0) ? (i + 0.5F) / n : (pattern == 1) ? (i + randFraction()) / n : randFraction());
             return (__retval);
         }
         
         /// <summary>
         /// Writes the colour, clamped into 0 to 1, into the pixel of drawing.
         /// </summary>
-        public static unsafe void gf(System.Drawing.Bitmap drawing, 
+        public static unsafe void setPixel(System.Drawing.Bitmap drawing, 
             int x, int y, SbColor* color) {
             int* c = stackalloc int[3];
             for (int k = 0; k < 3; k++)
-                c[k] = (int)(Math.Max(0, Math.Min(1, *cw((SbVec3f*)color, k))) * 255 + 0.5F);
+                c[k] = (int)(Math.Max(0, Math.Min(1, *SbVec3f_index((SbVec3f*)color, k))) * 255 + 0.5F);
             drawing.SetPixel(x, y, System.Drawing.Color.FromArgb(c[0], c[1], c[2]));
         }
         
@@ -1912,47 +1916,47 @@ namespace WinRay
         /// cannot be opened, 2 when it cannot be read as a scene and 3 when it holds no
         /// PerspectiveCamera; then scene, camera and focal are left as they were.
         /// </summary>
-        public static unsafe int gg(sbyte* file, 
+        public static unsafe int readScene(sbyte* file, 
             Scene** scene, Camera** camera, float* focal) {
             SoInput input;
             SoType type;
-            ip();
-            ig(&input);
-            if (ic(&input, file, 0) == 0) {
-                hy(&input);
+            SoDB_init();
+            SoInput_construct(&input);
+            if (SoInput_openFile(&input, file, 0) == 0) {
+                SoInput_destruct(&input);
                 return 1;
             }
-            SoSeparator* root = ib(&input);
-            hy(&input);
+            SoSeparator* root = SoDB_readAll(&input);
+            SoInput_destruct(&input);
             if (root == null)
                 return 2;
-            ia((SoBase*)root);
+            SoBase_ref((SoBase*)root);
             // The camera's node: position @8, orientation @32, height angle @60, focal distance @76.
             SoSearchAction search;
-            jg(&search);
-            jf(&search, *ii(&type), 1);
-            jd(&search, 0);
-            jc((SoAction*)&search, (SoNode*)root);
-            SoPath* path = ix(&search);
+            SoSearchAction_construct(&search);
+            SoSearchAction_setType(&search, *SoPerspectiveCamera_getClassTypeId(&type), 1);
+            SoSearchAction_setInterest(&search, 0);
+            SoAction_apply((SoAction*)&search, (SoNode*)root);
+            SoPath* path = SoSearchAction_getPath(&search);
             if (path == null) {
-                iu(&search);
+                SoSearchAction_destruct(&search);
                 return 3;
             }
-            byte* node = (byte*)ja(path);
+            byte* node = (byte*)SoPath_getTail(path);
             Camera* c = (Camera*)@new(144);
-            *((SbVec3f*)c) = *dt((SoSFVec3f*)(node + 8));
-            *((SbRotation*)((nint)((byte*)c) + 12)) = *ds((SoSFRotation*)(node + 32));
-            *((float*)((nint)((byte*)c) + 28)) = dj((SoSFFloat*)(node + 60));
-            *((float*)((nint)((byte*)c) + 32)) = dj((SoSFFloat*)(node + 76));
-            iu(&search);
-            Scene* s = fr((Scene*)@new(64));
+            *((SbVec3f*)c) = *SoSFVec3f_getValue((SoSFVec3f*)(node + 8));
+            *((SbRotation*)((nint)((byte*)c) + 12)) = *SoSFRotation_getValue((SoSFRotation*)(node + 32));
+            *((float*)((nint)((byte*)c) + 28)) = SoSFFloat_getValue((SoSFFloat*)(node + 60));
+            *((float*)((nint)((byte*)c) + 32)) = SoSFFloat_getValue((SoSFFloat*)(node + 76));
+            SoSearchAction_destruct(&search);
+            Scene* s = Scene_construct((Scene*)@new(64));
             SoCallbackAction callback;
-            SoCallbackActionCB shape = gh, light = gi;
-            jh(&callback);
-            mp(&callback, *ik(&type), shape, s);
-            mp(&callback, *iv(&type), light, s);
-            jc((SoAction*)&callback, (SoNode*)root);
-            it(&callback);
+            SoCallbackActionCB shape = shapeCallback, light = lightCallback;
+            SoCallbackAction_construct(&callback);
+            SoCallbackAction_addPreCallback(&callback, *SoShape_getClassTypeId(&type), shape, s);
+            SoCallbackAction_addPreCallback(&callback, *SoLight_getClassTypeId(&type), light, s);
+            SoAction_apply((SoAction*)&callback, (SoNode*)root);
+            SoCallbackAction_destruct(&callback);
             GC.KeepAlive(shape);
             GC.KeepAlive(light);
             *scene = s;
@@ -1965,26 +1969,26 @@ namespace WinRay
         /// The callback for shapes: a Sphere node (radius @8) or a Cube node (width @8, height @24,
         /// depth @40) becomes an object of the scene passed as userData.
         /// </summary>
-        public static unsafe int gh(void* userData, 
+        public static unsafe int shapeCallback(void* userData, 
             SoCallbackAction* action, SoNode* node) {
             SoType type;
             Object3d* o;
             byte* fields = (byte*)node;
-            if (lj((SoBase*)node, *im(&type)) != 0) {
+            if (SoBase_isOfType((SoBase*)node, *SoSphere_getClassTypeId(&type)) != 0) {
                 o = (Object3d*)@new(212);
                 *((int*)o) = 1;
-                *((float*)((nint)((byte*)o) + 208)) = dj((SoSFFloat*)(fields + 8));
+                *((float*)((nint)((byte*)o) + 208)) = SoSFFloat_getValue((SoSFFloat*)(fields + 8));
             } // End of conditional section
-            else if (lj((SoBase*)node, *io(&type)) != 0) {
+            else if (SoBase_isOfType((SoBase*)node, *SoCube_getClassTypeId(&type)) != 0) {
                 o = (Object3d*)@new(220);
                 *((int*)o) = 2;
                 for (int i = 0; i < 3; i++)
-                    *((float*)((nint)((byte*)o) + 208 + i * 4)) = dj((SoSFFloat*)(fields + 8 + i * 16));
+                    *((float*)((nint)((byte*)o) + 208 + i * 4)) = SoSFFloat_getValue((SoSFFloat*)(fields + 8 + i * 16));
             } // End of conditional section
             else
                 return 0;
-            ey(o, action);
-            fj((Scene*)userData, o);
+            Object3d_readState(o, action);
+            Scene_addObject((Scene*)userData, o);
             return 0;
         }
         
@@ -1993,24 +1997,24 @@ namespace WinRay
         /// @24, color @40, location or direction @64) becomes a light of the scene passed as
         /// userData, moved by the model matrix.
         /// </summary>
-        public static unsafe int gi(void* userData, 
+        public static unsafe int lightCallback(void* userData, 
             SoCallbackAction* action, SoNode* node) {
             SoType type;
             byte* fields = (byte*)node;
-            int kind = (lj((SoBase*)node, *iy(&type)) != 0) ? 1 : (lj((SoBase*)node, *je(&type)) != 0) ? 2 : 0;
-            if (kind == 0 || ed((SoSFBool*)(fields + 8)) == 0)
+            int kind = (SoBase_isOfType((SoBase*)node, *SoPointLight_getClassTypeId(&type)) != 0) ? 1 : (SoBase_isOfType((SoBase*)node, *SoDirectionalLight_getClassTypeId(&type)) != 0) ? 2 : 0;
+            if (kind == 0 || SoSFBool_getValue((SoSFBool*)(fields + 8)) == 0)
                 return 0;
             Light* l = (Light*)@new(28);
             SbVec3f* v = (SbVec3f*)((nint)((byte*)l) + 16);
             *((int*)l) = kind;
-            lv((SbVec3f*)((nint)((byte*)l) + 4), dj((SoSFFloat*)(fields + 24)), (SbVec3f*)dm((SoSFColor*)(fields + 40)));
+            SbVec3f_scale((SbVec3f*)((nint)((byte*)l) + 4), SoSFFloat_getValue((SoSFFloat*)(fields + 24)), (SbVec3f*)SoSFColor_getValue((SoSFColor*)(fields + 40)));
             if (kind == 1)
-                lq(jt(action), dt((SoSFVec3f*)(fields + 64)), v);
+                SbMatrix_multVecMatrix(SoCallbackAction_getModelMatrix(action), SoSFVec3f_getValue((SoSFVec3f*)(fields + 64)), v);
             else {
-                lr(jt(action), dt((SoSFVec3f*)(fields + 64)), v);
-                lu(v);
+                SbMatrix_multDirMatrix(SoCallbackAction_getModelMatrix(action), SoSFVec3f_getValue((SoSFVec3f*)(fields + 64)), v);
+                SbVec3f_normalize(v);
             }
-            fk((Scene*)userData, l);
+            Scene_addLight((Scene*)userData, l);
             return 0;
         }
         
@@ -2018,9 +2022,9 @@ namespace WinRay
         /// The vectors start at offsets 4 and 16. The int at offset 0 is left as it is.
         /// </summary>
         [SpecialName()]
-        public static unsafe Hit* gn(Hit* d) {
-            cv((SbVec3f*)((nint)((byte*)d) + 4));
-            cv((SbVec3f*)((nint)((byte*)d) + 16));
+        public static unsafe Hit* Hit_construct(Hit* d) {
+            SbVec3f_construct((SbVec3f*)((nint)((byte*)d) + 4));
+            SbVec3f_construct((SbVec3f*)((nint)((byte*)d) + 16));
             Hit* __retval = d;
             return (__retval);
         }
@@ -2093,7 +2097,7 @@ namespace WinRay
             uint _Roff, 
             uint _Count) {
             if (gp(_Right) < _Roff)
-                mk((std._String_base*)d);
+                std_String_base_Xran((std._String_base*)d);
             uint _N = 0u;
             _N = (uint)(gp(_Right) - _Roff);
             if (_Count < _N)
@@ -2106,7 +2110,7 @@ namespace WinRay
                 hc((std.b*)d, 0, (uint)(_Roff));
             } // End of conditional section        
             else if (he((std.b*)d, _N, false)) {
-                dv((sbyte*)mn(d), 
+                std_char_traits_copy((sbyte*)mn(d), 
                     ((sbyte*)(((nint)((byte*)gv((std.b*)_Right))) + ((uint)_Roff))), 
                     (uint)(_N));
                 hd((std.b*)d, _N);
@@ -2129,7 +2133,7 @@ namespace WinRay
                 sbyte* _Ptr = default(sbyte*);
                 _Ptr = (sbyte*)(*((nint*)((nint)((byte*)d) + 4)));
                 if (0u < _Newsize)
-                    dv((sbyte*)(&(*((sbyte*)((nint)((byte*)d) + 4)))), 
+                    std_char_traits_copy((sbyte*)(&(*((sbyte*)((nint)((byte*)d) + 4)))), 
                         (sbyte*)_Ptr, 
                         (uint)(_Newsize));
                 // The separate buffer is released with the old capacity + 1 as its size, which
@@ -2176,7 +2180,7 @@ namespace WinRay
             uint _Roff, 
             uint _Count) {
             if (hh(_Right) < _Roff)
-                mk((std._String_base*)d);
+                std_String_base_Xran((std._String_base*)d);
             uint _N = 0u;
             _N = (uint)(hh(_Right) - _Roff);
             if (_Count < _N)
@@ -2187,7 +2191,7 @@ namespace WinRay
                 hg((std.w*)d, 0, (uint)(_Roff));
             } // End of conditional section        
             else if (hj((std.w*)d, _N, false)) {
-                dv((sbyte*)mo(d), 
+                std_char_traits_copy((sbyte*)mo(d), 
                     ((sbyte*)(((nint)((byte*)ha((std.w*)_Right))) + ((uint)_Roff))), 
                     (uint)(_N));
                 hi((std.w*)d, _N);
@@ -2210,7 +2214,7 @@ namespace WinRay
                 sbyte* _Ptr = default(sbyte*);
                 _Ptr = (sbyte*)(*((nint*)((nint)((byte*)d) + 4)));
                 if (0u < _Newsize)
-                    dv((sbyte*)(&(*((sbyte*)((nint)((byte*)d) + 4)))), 
+                    std_char_traits_copy((sbyte*)(&(*((sbyte*)((nint)((byte*)d) + 4)))), 
                         (sbyte*)_Ptr, 
                         (uint)(_Newsize));
                 hk((std.u*)d, 
@@ -2249,12 +2253,12 @@ namespace WinRay
             uint _Off, 
             uint _Count) {
             if (((uint)(*((int*)((nint)((byte*)d) + 20))))<_Off)
-                mk((std._String_base*)d);
+                std_String_base_Xran((std._String_base*)d);
             if (((uint)((int)((uint)(*((int*)((nint)((byte*)d) + 20)))) - (int)((uint)(_Off))))<_Count)
                 _Count = (uint)(((uint)(*((int*)((nint)((byte*)d) + 20)))) - _Off);
             if (0u < _Count) {
                 // memmove is required because the source and destination ranges overlap.
-                dw((sbyte*)(((nint)((byte*)mn(d))) + ((uint)_Off)), 
+                std_char_traits_move((sbyte*)(((nint)((byte*)mn(d))) + ((uint)_Off)), 
                     (sbyte*)(((nint)((byte*)mn(d))) + ((uint)_Off) + ((uint)_Count)), 
                     (uint)(((uint)((int)((uint)(*((int*)((nint)((byte*)d) + 20)))) - (int)((uint)(_Off)))) - _Count));
                 uint _Newsize = 0u;
@@ -2286,7 +2290,7 @@ namespace WinRay
             [MarshalAs(UnmanagedType.U1)]
             bool _Trim) {
             if (hl((std.b*)d) < _Newsize)
-                ml((std._String_base*)d);
+                std_String_base_Xlen((std._String_base*)d);
             if (((uint)(*((int*)((nint)((byte*)d) + 24))))<_Newsize)
                 hm((std.b*)d, _Newsize, (uint)(((uint)(*((int*)((nint)((byte*)d) + 20))))));
             else if (_Trim && _Newsize < 16u) {
@@ -2327,11 +2331,11 @@ namespace WinRay
             uint _Off, 
             uint _Count) {
             if (((uint)(*((int*)((nint)((byte*)d) + 20))))<_Off)
-                mk((std._String_base*)d);
+                std_String_base_Xran((std._String_base*)d);
             if (((uint)((int)((uint)(*((int*)((nint)((byte*)d) + 20)))) - (int)((uint)(_Off))))<_Count)
                 _Count = (uint)(((uint)(*((int*)((nint)((byte*)d) + 20)))) - _Off);
             if (0u < _Count) {
-                dw((sbyte*)(((nint)((byte*)mo(d))) + ((uint)_Off)), 
+                std_char_traits_move((sbyte*)(((nint)((byte*)mo(d))) + ((uint)_Off)), 
                     (sbyte*)(((nint)((byte*)mo(d))) + ((uint)_Off) + ((uint)_Count)), 
                     (uint)(((uint)((int)((uint)(*((int*)((nint)((byte*)d) + 20)))) - (int)((uint)(_Off)))) - _Count));
                 uint _Newsize = 0u;
@@ -2368,7 +2372,7 @@ namespace WinRay
             [MarshalAs(UnmanagedType.U1)]
             bool _Trim) {
             if (hn((std.w*)d) < _Newsize)
-                ml((std._String_base*)d);
+                std_String_base_Xlen((std._String_base*)d);
             if (((uint)(*((int*)((nint)((byte*)d) + 24))))<_Newsize)
                 ho((std.w*)d, _Newsize, (uint)(((uint)(*((int*)((nint)((byte*)d) + 20))))));
             else if (_Trim && _Newsize < 16u) {
@@ -2422,7 +2426,7 @@ namespace WinRay
             uint _Newres = (uint)(_Newsize | 15u);
             sbyte* _Ptr = (sbyte*)hp((std.q*)d, (uint)(_Newres + 1u));
             if (0u < _Oldlen)
-                dv((sbyte*)_Ptr, (sbyte*)mn(d), (uint)(_Oldlen));
+                std_char_traits_copy((sbyte*)_Ptr, (sbyte*)mn(d), (uint)(_Oldlen));
             gu((std.b*)d, true, 0u);
             *((nint*)((nint)((byte*)d) + 4)) = (nint)_Ptr;
             *((int*)((nint)((byte*)d) + 24)) = (int)_Newres;
@@ -2438,7 +2442,7 @@ namespace WinRay
             uint _Newres = (uint)(_Newsize | 15u);
             sbyte* _Ptr = (sbyte*)hp((std.q*)d, (uint)(_Newres + 1u));
             if (0u < _Oldlen)
-                dv((sbyte*)_Ptr, (sbyte*)mo(d), (uint)(_Oldlen));
+                std_char_traits_copy((sbyte*)_Ptr, (sbyte*)mo(d), (uint)(_Oldlen));
             gz((std.w*)d, true, 0u);
             *((nint*)((nint)((byte*)d) + 4)) = (nint)_Ptr;
             *((int*)((nint)((byte*)d) + 24)) = (int)_Newres;

@@ -17,14 +17,14 @@ Separator { Transform { translation 0 2 0 } Sphere { } }
 ");
             Camera* c = (Camera*)Ptr(f, "_camera");
             Scene* s = (Scene*)Ptr(f, "_scene");
-            Module.fv(c, 16);
+            Module.Camera_setResolution(c, 16);
             SbVec3f* p = stackalloc SbVec3f[2];
-            Module.cv(p, 2.2f, 0, 0);
+            Module.SbVec3f_construct(p, 2.2f, 0, 0);
             float Mean(int shadow) {
-                Module.fw(c, 1, 1, 0, 0, 0, shadow, 0, 5, 0);
+                Module.Camera_setup(c, 1, 1, 0, 0, 0, shadow, 0, 5, 0);
                 float sum = 0;
                 for (int i = 0; i < 400; i++)
-                    sum += Module.ft(c, s, *Module.fq(s, 0), p, p + 1);
+                    sum += Module.Scene_traceShadow(c, s, *Module.Scene_getLight(s, 0), p, p + 1);
                 return sum / 400;
             }
             Assert.Equal(0f, Mean(0));

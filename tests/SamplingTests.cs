@@ -45,13 +45,13 @@ Material { emissiveColor 1 1 1 diffuseColor 0 0 0 ambientColor 0 0 0 } Sphere { 
         public void SamplePositionsStayInTheirCellOrPixel() {
             for (int k = 0; k < 200; k++)
                 for (int i = 0; i < 4; i++) {
-                    Assert.Equal((i + 0.5f) / 4, Module.gj(0, i, 4));
-                    Assert.InRange(Module.gj(1, i, 4), i / 4f, (i + 1) / 4f);
-                    Assert.InRange(Module.gj(2, i, 4), 0f, 1f);
+                    Assert.Equal((i + 0.5f) / 4, Module.samplePosition(0, i, 4));
+                    Assert.InRange(Module.samplePosition(1, i, 4), i / 4f, (i + 1) / 4f);
+                    Assert.InRange(Module.samplePosition(2, i, 4), 0f, 1f);
                 }
             // A single jittered or random sample stays in its pixel, even at the last column of 2048.
             for (int k = 0; k < 300000; k++)
-                Assert.True(2047 + Module.gj(1, 0, 1) < 2048 && 2047 + Module.gj(2, 0, 1) < 2048);
+                Assert.True(2047 + Module.samplePosition(1, 0, 1) < 2048 && 2047 + Module.samplePosition(2, 0, 1) < 2048);
         }
 
         [Fact]
@@ -59,7 +59,7 @@ Material { emissiveColor 1 1 1 diffuseColor 0 0 0 ambientColor 0 0 0 } Sphere { 
             Camera* c = (Camera*)Marshal.AllocHGlobal(144);
             float Weight(int filter, float x) {
                 *(int*)((byte*)c + 48) = filter;
-                return Module.gc(c, x);
+                return Module.Camera_filterWeight(c, x);
             }
             // The box is half-open: a sample on the edge between two pixels counts in one of them.
             Assert.Equal(new[] { 1f, 1f, 0f, 1f, 0f }, new[] { Weight(0, 0), Weight(0, -0.4f), Weight(0, 0.6f), Weight(0, 0.5f), Weight(0, -0.5f) });
