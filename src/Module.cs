@@ -817,12 +817,12 @@ namespace WinRay
         }
         
         /// <summary>
-        /// This delegates to hs, so exponent 0 yields 1 and a negative exponent yields the
+        /// This delegates to std_Pow_int, so exponent 0 yields 1 and a negative exponent yields the
         /// reciprocal.
         /// </summary>
         public static float pow(float _X, 
             int _Y) {
-            float __retval = (float)hs((float)_X, (int)_Y);
+            float __retval = (float)std_Pow_int((float)_X, (int)_Y);
             return (__retval);
         }
         
@@ -1064,7 +1064,7 @@ namespace WinRay
         [SpecialName()]
         public static unsafe std._DebugHeapString* std_DebugHeapString_construct(std._DebugHeapString* d, 
             std._DebugHeapString* _Right) {
-            gq((std.w*)d, (std.w*)_Right);
+            std_basic_string_DebugHeap_assign((std.basic_string_DebugHeap*)d, (std.basic_string_DebugHeap*)_Right);
             std._DebugHeapString* __retval = d;
             return (__retval);
         }
@@ -2056,35 +2056,36 @@ namespace WinRay
         /// <summary>
         /// The size is read from offset 20 of the string.
         /// </summary>
-        public static unsafe uint gp(std.b* d) {
+        public static unsafe uint std_basic_string_size(std.basic_string* d) {
             uint __retval = (uint)(*((int*)((nint)((byte*)d) + 20)));
             return (__retval);
         }
         
         /// <summary>
-        /// The largest size value, standing for "to the end" (npos) in gy and gt.
+        /// The largest size value, standing for "to the end" (npos) in
+        /// std_basic_string_DebugHeap_assign and std_basic_string_assign.
         /// </summary>
-        public static readonly uint an = uint.MaxValue;
-        public static readonly uint ao = uint.MaxValue;
+        public static readonly uint std_basic_string_DebugHeap_npos = uint.MaxValue;
+        public static readonly uint std_basic_string_npos = uint.MaxValue;
         
         /// <summary>
         /// Copies the whole of _Right into d.
         /// </summary>
-        public static unsafe std.w* gq(std.w* d, 
-            std.w* _Right) {
-            std.w* __retval = gy((std.w*)d, (std.w*)_Right, 0u, an);
+        public static unsafe std.basic_string_DebugHeap* std_basic_string_DebugHeap_assign(std.basic_string_DebugHeap* d, 
+            std.basic_string_DebugHeap* _Right) {
+            std.basic_string_DebugHeap* __retval = std_basic_string_DebugHeap_assign((std.basic_string_DebugHeap*)d, (std.basic_string_DebugHeap*)_Right, 0u, std_basic_string_DebugHeap_npos);
             return (__retval);
         }
         
-        public static unsafe void gr(std.w* d) {
-            gz((std.w*)d, true, 0);
+        public static unsafe void std_basic_string_DebugHeap_destruct(std.basic_string_DebugHeap* d) {
+            std_basic_string_DebugHeap_Tidy((std.basic_string_DebugHeap*)d, true, 0);
         }
         
         [SpecialName()]
-        public static unsafe std.u* gs(std.u* d, 
-            std.u* e) {
-            gx((std.q*)d, (std.q*)e);
-            std.u* __retval = d;
+        public static unsafe std._DebugHeapAllocator* std_DebugHeapAllocator_construct(std._DebugHeapAllocator* d, 
+            std._DebugHeapAllocator* e) {
+            std_allocator_construct((std.allocator*)d, (std.allocator*)e);
+            std._DebugHeapAllocator* __retval = d;
             return (__retval);
         }
         
@@ -2092,30 +2093,30 @@ namespace WinRay
         /// Assigns _Count characters of _Right, starting at _Roff, to d. The count is cut to
         /// whatever remains after _Roff. With size 10, _Roff 2 and _Count 5, N is 5.
         /// </summary>
-        public static unsafe std.b* gt(std.b* d, 
-            std.b* _Right, 
+        public static unsafe std.basic_string* std_basic_string_assign(std.basic_string* d, 
+            std.basic_string* _Right, 
             uint _Roff, 
             uint _Count) {
-            if (gp(_Right) < _Roff)
+            if (std_basic_string_size(_Right) < _Roff)
                 std_String_base_Xran((std._String_base*)d);
             uint _N = 0u;
-            _N = (uint)(gp(_Right) - _Roff);
+            _N = (uint)(std_basic_string_size(_Right) - _Roff);
             if (_Count < _N)
                 _N = (uint)(_Count);
             // Assigning from itself is done in place. The tail after _Roff + _N is erased first,
             // then the leading _Roff characters. The reverse order would shift the offsets. Size
             // 10, _Roff 2, _N 3 keeps characters 2 to 4.
             if (((nint)d) == ((nint)_Right)) {
-                hc((std.b*)d, ((uint)(_Roff + _N)), ao);
-                hc((std.b*)d, 0, (uint)(_Roff));
+                std_basic_string_erase((std.basic_string*)d, ((uint)(_Roff + _N)), std_basic_string_npos);
+                std_basic_string_erase((std.basic_string*)d, 0, (uint)(_Roff));
             } // End of conditional section        
-            else if (he((std.b*)d, _N, false)) {
-                std_char_traits_copy((sbyte*)mn(d), 
-                    ((sbyte*)(((nint)((byte*)gv((std.b*)_Right))) + ((uint)_Roff))), 
+            else if (std_basic_string_Grow((std.basic_string*)d, _N, false)) {
+                std_char_traits_copy((sbyte*)std_basic_string_Myptr(d), 
+                    ((sbyte*)(((nint)((byte*)std_basic_string_c_str((std.basic_string*)_Right))) + ((uint)_Roff))), 
                     (uint)(_N));
-                hd((std.b*)d, _N);
+                std_basic_string_Eos((std.basic_string*)d, _N);
             }
-            std.b* __retval = d;
+            std.basic_string* __retval = d;
             return (__retval);
         }
         
@@ -2123,7 +2124,7 @@ namespace WinRay
         /// Moves the text back into the inline area. The first _Newsize bytes have to be copied out
         /// of the separate buffer before it is released, because both share offset 4.
         /// </summary>
-        public static unsafe void gu(std.b* d, 
+        public static unsafe void std_basic_string_Tidy(std.basic_string* d, 
             [MarshalAs(UnmanagedType.U1)]
             bool _Built, 
             uint _Newsize) {
@@ -2138,17 +2139,17 @@ namespace WinRay
                         (uint)(_Newsize));
                 // The separate buffer is released with the old capacity + 1 as its size, which
                 // counts the terminator.
-                hf((std.q*)d, (sbyte*)_Ptr, (uint)(((uint)(*((int*)((nint)((byte*)d) + 24)))) + 1u));
+                std_allocator_deallocate((std.allocator*)d, (sbyte*)_Ptr, (uint)(((uint)(*((int*)((nint)((byte*)d) + 24)))) + 1u));
             } // End of conditional section		
             *((int*)((nint)((byte*)d) + 24)) = 15;
-            hd((std.b*)d, _Newsize);
+            std_basic_string_Eos((std.basic_string*)d, _Newsize);
         }
         
         /// <summary>
         /// A capacity above 15 at offset 24 means the text lives in a separate buffer whose pointer
         /// is at offset 4. Otherwise it sits in the 16-byte inline area that starts at offset 4.
         /// </summary>
-        public static unsafe sbyte* gv(std.b* d) {
+        public static unsafe sbyte* std_basic_string_c_str(std.basic_string* d) {
             sbyte* __retval;
             if (15u < ((uint)(*((int*)((nint)((byte*)d) + 24)))))
                 __retval = (sbyte*)(*((nint*)((nint)((byte*)d) + 4)));
@@ -2158,53 +2159,54 @@ namespace WinRay
         }
         
         [SpecialName()]
-        public static unsafe std.af* gw(std.af* d, 
-            std.q* _Al) {
-            gx((std.q*)d, (std.q*)_Al);
-            std.af* __retval = d;
+        public static unsafe std._String_val* std_String_val_construct(std._String_val* d, 
+            std.allocator* _Al) {
+            std_allocator_construct((std.allocator*)d, (std.allocator*)_Al);
+            std._String_val* __retval = d;
             return (__retval);
         }
         
         [SpecialName()]
-        public static unsafe std.q* gx(std.q* d, 
-            std.q* __unnamed000) {
-            std.q* __retval = d;
+        public static unsafe std.allocator* std_allocator_construct(std.allocator* d, 
+            std.allocator* __unnamed000) {
+            std.allocator* __retval = d;
             return (__retval);
         }
         
         /// <summary>
-        /// Same substring assignment as gt, for the std.w layout.
+        /// Same substring assignment as std_basic_string_assign, for the std.basic_string_DebugHeap
+        /// layout.
         /// </summary>
-        public static unsafe std.w* gy(std.w* d, 
-            std.w* _Right, 
+        public static unsafe std.basic_string_DebugHeap* std_basic_string_DebugHeap_assign(std.basic_string_DebugHeap* d, 
+            std.basic_string_DebugHeap* _Right, 
             uint _Roff, 
             uint _Count) {
-            if (hh(_Right) < _Roff)
+            if (std_basic_string_DebugHeap_size(_Right) < _Roff)
                 std_String_base_Xran((std._String_base*)d);
             uint _N = 0u;
-            _N = (uint)(hh(_Right) - _Roff);
+            _N = (uint)(std_basic_string_DebugHeap_size(_Right) - _Roff);
             if (_Count < _N)
                 _N = (uint)(_Count);
-            // Erases the tail first and then the head, for the same reason as in gt.
+            // Erases the tail first and then the head, for the same reason as in std_basic_string_assign.
             if (((nint)d) == ((nint)_Right)) {
-                hg((std.w*)d, ((uint)(_Roff + _N)), an);
-                hg((std.w*)d, 0, (uint)(_Roff));
+                std_basic_string_DebugHeap_erase((std.basic_string_DebugHeap*)d, ((uint)(_Roff + _N)), std_basic_string_DebugHeap_npos);
+                std_basic_string_DebugHeap_erase((std.basic_string_DebugHeap*)d, 0, (uint)(_Roff));
             } // End of conditional section        
-            else if (hj((std.w*)d, _N, false)) {
-                std_char_traits_copy((sbyte*)mo(d), 
-                    ((sbyte*)(((nint)((byte*)ha((std.w*)_Right))) + ((uint)_Roff))), 
+            else if (std_basic_string_DebugHeap_Grow((std.basic_string_DebugHeap*)d, _N, false)) {
+                std_char_traits_copy((sbyte*)std_basic_string_DebugHeap_Myptr(d), 
+                    ((sbyte*)(((nint)((byte*)std_basic_string_DebugHeap_c_str((std.basic_string_DebugHeap*)_Right))) + ((uint)_Roff))), 
                     (uint)(_N));
-                hi((std.w*)d, _N);
+                std_basic_string_DebugHeap_Eos((std.basic_string_DebugHeap*)d, _N);
             }
-            std.w* __retval = d;
+            std.basic_string_DebugHeap* __retval = d;
             return (__retval);
         }
         
         /// <summary>
-        /// Same as gu but releases through hk. _Newsize should stay at 15 or below so the copy fits
-        /// the inline area.
+        /// Same as std_basic_string_Tidy but releases through std_DebugHeapAllocator_deallocate.
+        /// _Newsize should stay at 15 or below so the copy fits the inline area.
         /// </summary>
-        public static unsafe void gz(std.w* d, 
+        public static unsafe void std_basic_string_DebugHeap_Tidy(std.basic_string_DebugHeap* d, 
             [MarshalAs(UnmanagedType.U1)]
             bool _Built, 
             uint _Newsize) {
@@ -2217,18 +2219,18 @@ namespace WinRay
                     std_char_traits_copy((sbyte*)(&(*((sbyte*)((nint)((byte*)d) + 4)))), 
                         (sbyte*)_Ptr, 
                         (uint)(_Newsize));
-                hk((std.u*)d, 
+                std_DebugHeapAllocator_deallocate((std._DebugHeapAllocator*)d, 
                     (sbyte*)_Ptr, 
                     (uint)(((uint)(*((int*)((nint)((byte*)d) + 24)))) + 1u));
             } // End of conditional section		
             *((int*)((nint)((byte*)d) + 24)) = 15;
-            hi((std.w*)d, _Newsize);
+            std_basic_string_DebugHeap_Eos((std.basic_string_DebugHeap*)d, _Newsize);
         }
         
         /// <summary>
-        /// Uses the same inline-or-separate-buffer rule, for the std.w layout.
+        /// Uses the same inline-or-separate-buffer rule, for the std.basic_string_DebugHeap layout.
         /// </summary>
-        public static unsafe sbyte* ha(std.w* d) {
+        public static unsafe sbyte* std_basic_string_DebugHeap_c_str(std.basic_string_DebugHeap* d) {
             sbyte* __retval;
             if (15u < ((uint)(*((int*)((nint)((byte*)d) + 24)))))
                 __retval = (sbyte*)(*((nint*)((nint)((byte*)d) + 4)));
@@ -2238,10 +2240,10 @@ namespace WinRay
         }
         
         [SpecialName()]
-        public static unsafe std.ag* hb(std.ag* d, 
-            std.u* _Al) {
-            gs((std.u*)d, (std.u*)_Al);
-            std.ag* __retval = d;
+        public static unsafe std._String_val_DebugHeap* std_String_val_DebugHeap_construct(std._String_val_DebugHeap* d, 
+            std._DebugHeapAllocator* _Al) {
+            std_DebugHeapAllocator_construct((std._DebugHeapAllocator*)d, (std._DebugHeapAllocator*)_Al);
+            std._String_val_DebugHeap* __retval = d;
             return (__retval);
         }
         
@@ -2249,7 +2251,7 @@ namespace WinRay
         /// Removes _Count characters at _Off, with the count clamped to what is left. With size 10,
         /// _Off 2 and _Count 3, five bytes move from position 5 down to 2 and the size becomes 7.
         /// </summary>
-        public static unsafe std.b* hc(std.b* d, 
+        public static unsafe std.basic_string* std_basic_string_erase(std.basic_string* d, 
             uint _Off, 
             uint _Count) {
             if (((uint)(*((int*)((nint)((byte*)d) + 20))))<_Off)
@@ -2258,24 +2260,24 @@ namespace WinRay
                 _Count = (uint)(((uint)(*((int*)((nint)((byte*)d) + 20)))) - _Off);
             if (0u < _Count) {
                 // memmove is required because the source and destination ranges overlap.
-                std_char_traits_move((sbyte*)(((nint)((byte*)mn(d))) + ((uint)_Off)), 
-                    (sbyte*)(((nint)((byte*)mn(d))) + ((uint)_Off) + ((uint)_Count)), 
+                std_char_traits_move((sbyte*)(((nint)((byte*)std_basic_string_Myptr(d))) + ((uint)_Off)), 
+                    (sbyte*)(((nint)((byte*)std_basic_string_Myptr(d))) + ((uint)_Off) + ((uint)_Count)), 
                     (uint)(((uint)((int)((uint)(*((int*)((nint)((byte*)d) + 20)))) - (int)((uint)(_Off)))) - _Count));
                 uint _Newsize = 0u;
                 _Newsize = (uint)(((uint)(*((int*)((nint)((byte*)d) + 20)))) - _Count);
-                hd((std.b*)d, _Newsize);
+                std_basic_string_Eos((std.basic_string*)d, _Newsize);
             } // End of conditional section        
-            std.b* __retval = d;
+            std.basic_string* __retval = d;
             return (__retval);
         }
         
         /// <summary>
         /// Sets the size at offset 20 and ends the text there.
         /// </summary>
-        public static unsafe void hd(std.b* d, 
+        public static unsafe void std_basic_string_Eos(std.basic_string* d, 
             uint _Newsize) {
             *((int*)((nint)((byte*)d) + 20)) = (int)_Newsize;
-            *((sbyte*)(((nint)((byte*)mn(d))) + _Newsize)) = 0;
+            *((sbyte*)(((nint)((byte*)std_basic_string_Myptr(d))) + _Newsize)) = 0;
         }
         
         /// <summary>
@@ -2285,31 +2287,31 @@ namespace WinRay
         /// _Newsize characters.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        public static unsafe bool he(std.b* d, 
+        public static unsafe bool std_basic_string_Grow(std.basic_string* d, 
             uint _Newsize, 
             [MarshalAs(UnmanagedType.U1)]
             bool _Trim) {
-            if (hl((std.b*)d) < _Newsize)
+            if (std_basic_string_max_size((std.basic_string*)d) < _Newsize)
                 std_String_base_Xlen((std._String_base*)d);
             if (((uint)(*((int*)((nint)((byte*)d) + 24))))<_Newsize)
-                hm((std.b*)d, _Newsize, (uint)(((uint)(*((int*)((nint)((byte*)d) + 20))))));
+                std_basic_string_Copy((std.basic_string*)d, _Newsize, (uint)(((uint)(*((int*)((nint)((byte*)d) + 20))))));
             else if (_Trim && _Newsize < 16u) {
                 uint _Copy = 0u;
                 if (_Newsize < ((uint)(*((int*)((nint)((byte*)d) + 20)))))
                     _Copy = (uint)(_Newsize);
                 else
                     _Copy = (uint)(((uint)(*((int*)((nint)((byte*)d) + 20)))));
-                gu((std.b*)d, true, (uint)(_Copy));
+                std_basic_string_Tidy((std.basic_string*)d, true, (uint)(_Copy));
             } // End of conditional section        
             else if (_Newsize == 0u)
-                hd((std.b*)d, 0u);
+                std_basic_string_Eos((std.basic_string*)d, 0u);
             return (0u < _Newsize);
         }
         
         /// <summary>
-        /// Uses the same inline-or-separate-buffer rule as gv.
+        /// Uses the same inline-or-separate-buffer rule as std_basic_string_c_str.
         /// </summary>
-        public static unsafe sbyte* mn(std.b* d) {
+        public static unsafe sbyte* std_basic_string_Myptr(std.basic_string* d) {
             sbyte* __retval;
             if (15u < ((uint)(*((int*)((nint)((byte*)d) + 24)))))
                 __retval = (sbyte*)(*((nint*)((nint)((byte*)d) + 4)));
@@ -2318,16 +2320,16 @@ namespace WinRay
             return (__retval);
         }
         
-        public static unsafe void hf(std.q* d, 
+        public static unsafe void std_allocator_deallocate(std.allocator* d, 
             sbyte* _Ptr, 
             uint __unnamed001) {
             delete((void*)_Ptr);
         }
         
         /// <summary>
-        /// Same erase as hc, for the std.w layout.
+        /// Same erase as std_basic_string_erase, for the std.basic_string_DebugHeap layout.
         /// </summary>
-        public static unsafe std.w* hg(std.w* d, 
+        public static unsafe std.basic_string_DebugHeap* std_basic_string_DebugHeap_erase(std.basic_string_DebugHeap* d, 
             uint _Off, 
             uint _Count) {
             if (((uint)(*((int*)((nint)((byte*)d) + 20))))<_Off)
@@ -2335,63 +2337,63 @@ namespace WinRay
             if (((uint)((int)((uint)(*((int*)((nint)((byte*)d) + 20)))) - (int)((uint)(_Off))))<_Count)
                 _Count = (uint)(((uint)(*((int*)((nint)((byte*)d) + 20)))) - _Off);
             if (0u < _Count) {
-                std_char_traits_move((sbyte*)(((nint)((byte*)mo(d))) + ((uint)_Off)), 
-                    (sbyte*)(((nint)((byte*)mo(d))) + ((uint)_Off) + ((uint)_Count)), 
+                std_char_traits_move((sbyte*)(((nint)((byte*)std_basic_string_DebugHeap_Myptr(d))) + ((uint)_Off)), 
+                    (sbyte*)(((nint)((byte*)std_basic_string_DebugHeap_Myptr(d))) + ((uint)_Off) + ((uint)_Count)), 
                     (uint)(((uint)((int)((uint)(*((int*)((nint)((byte*)d) + 20)))) - (int)((uint)(_Off)))) - _Count));
                 uint _Newsize = 0u;
                 _Newsize = (uint)(((uint)(*((int*)((nint)((byte*)d) + 20)))) - _Count);
-                hi((std.w*)d, _Newsize);
+                std_basic_string_DebugHeap_Eos((std.basic_string_DebugHeap*)d, _Newsize);
             } // End of conditional section        
-            std.w* __retval = d;
+            std.basic_string_DebugHeap* __retval = d;
             return (__retval);
         }
         
         /// <summary>
-        /// The size is read from offset 20, the same place as in gp.
+        /// The size is read from offset 20, the same place as in std_basic_string_size.
         /// </summary>
-        public static unsafe uint hh(std.w* d) {
+        public static unsafe uint std_basic_string_DebugHeap_size(std.basic_string_DebugHeap* d) {
             uint __retval = (uint)(*((int*)((nint)((byte*)d) + 20)));
             return (__retval);
         }
         
         /// <summary>
-        /// Same as hd, for the std.w layout.
+        /// Same as std_basic_string_Eos, for the std.basic_string_DebugHeap layout.
         /// </summary>
-        public static unsafe void hi(std.w* d, 
+        public static unsafe void std_basic_string_DebugHeap_Eos(std.basic_string_DebugHeap* d, 
             uint _Newsize) {
             *((int*)((nint)((byte*)d) + 20)) = (int)_Newsize;
-            *((sbyte*)(((nint)((byte*)mo(d))) + _Newsize)) = 0;
+            *((sbyte*)(((nint)((byte*)std_basic_string_DebugHeap_Myptr(d))) + _Newsize)) = 0;
         }
         
         /// <summary>
-        /// Same as he, for the std.w layout.
+        /// Same as std_basic_string_Grow, for the std.basic_string_DebugHeap layout.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        public static unsafe bool hj(std.w* d, 
+        public static unsafe bool std_basic_string_DebugHeap_Grow(std.basic_string_DebugHeap* d, 
             uint _Newsize, 
             [MarshalAs(UnmanagedType.U1)]
             bool _Trim) {
-            if (hn((std.w*)d) < _Newsize)
+            if (std_basic_string_DebugHeap_max_size((std.basic_string_DebugHeap*)d) < _Newsize)
                 std_String_base_Xlen((std._String_base*)d);
             if (((uint)(*((int*)((nint)((byte*)d) + 24))))<_Newsize)
-                ho((std.w*)d, _Newsize, (uint)(((uint)(*((int*)((nint)((byte*)d) + 20))))));
+                std_basic_string_DebugHeap_Copy((std.basic_string_DebugHeap*)d, _Newsize, (uint)(((uint)(*((int*)((nint)((byte*)d) + 20))))));
             else if (_Trim && _Newsize < 16u) {
                 uint _Copy = 0u;
                 if (_Newsize < ((uint)(*((int*)((nint)((byte*)d) + 20)))))
                     _Copy = (uint)(_Newsize);
                 else
                     _Copy = (uint)(((uint)(*((int*)((nint)((byte*)d) + 20)))));
-                gz((std.w*)d, true, (uint)(_Copy));
+                std_basic_string_DebugHeap_Tidy((std.basic_string_DebugHeap*)d, true, (uint)(_Copy));
             } // End of conditional section        
             else if (_Newsize == 0u)
-                hi((std.w*)d, 0u);
+                std_basic_string_DebugHeap_Eos((std.basic_string_DebugHeap*)d, 0u);
             return (0u < _Newsize);
         }
         
         /// <summary>
-        /// Uses the same inline-or-separate-buffer rule, for the std.w layout.
+        /// Uses the same inline-or-separate-buffer rule, for the std.basic_string_DebugHeap layout.
         /// </summary>
-        public static unsafe sbyte* mo(std.w* d) {
+        public static unsafe sbyte* std_basic_string_DebugHeap_Myptr(std.basic_string_DebugHeap* d) {
             sbyte* __retval;
             if (15u < ((uint)(*((int*)((nint)((byte*)d) + 24)))))
                 __retval = (sbyte*)(*((nint*)((nint)((byte*)d) + 4)));
@@ -2400,18 +2402,18 @@ namespace WinRay
             return (__retval);
         }
 
-        public static unsafe void hk(std.u* d, 
+        public static unsafe void std_DebugHeapAllocator_deallocate(std._DebugHeapAllocator* d, 
             sbyte* _Ptr, 
             uint __unnamed001) {
-            ht((void*)_Ptr);
+            std_DebugHeapDelete((void*)_Ptr);
         }
         
         /// <summary>
-        /// The size limit is one below hq's value, which leaves room for the terminator. A value of
-        /// 0 or 1 still yields 1.
+        /// The size limit is one below std_allocator_max_size's value, which leaves room for the
+        /// terminator. A value of 0 or 1 still yields 1.
         /// </summary>
-        public static unsafe uint hl(std.b* d) {
-            uint _Size = (uint)(hq((std.q*)d));
+        public static unsafe uint std_basic_string_max_size(std.basic_string* d) {
+            uint _Size = (uint)(std_allocator_max_size((std.allocator*)d));
             uint __retval = (uint)((_Size <= 1u) ? 1u : (_Size - 1u));
             return (__retval);
         }
@@ -2420,51 +2422,51 @@ namespace WinRay
         /// Grows the buffer to hold _Newsize characters (the capacity rounded up to 15 mod 16),
         /// keeping the first _Oldlen of them.
         /// </summary>
-        public static unsafe void hm(std.b* d, 
+        public static unsafe void std_basic_string_Copy(std.basic_string* d, 
             uint _Newsize, 
             uint _Oldlen) {
             uint _Newres = (uint)(_Newsize | 15u);
-            sbyte* _Ptr = (sbyte*)hp((std.q*)d, (uint)(_Newres + 1u));
+            sbyte* _Ptr = (sbyte*)std_allocator_allocate((std.allocator*)d, (uint)(_Newres + 1u));
             if (0u < _Oldlen)
-                std_char_traits_copy((sbyte*)_Ptr, (sbyte*)mn(d), (uint)(_Oldlen));
-            gu((std.b*)d, true, 0u);
+                std_char_traits_copy((sbyte*)_Ptr, (sbyte*)std_basic_string_Myptr(d), (uint)(_Oldlen));
+            std_basic_string_Tidy((std.basic_string*)d, true, 0u);
             *((nint*)((nint)((byte*)d) + 4)) = (nint)_Ptr;
             *((int*)((nint)((byte*)d) + 24)) = (int)_Newres;
-            hd((std.b*)d, _Oldlen);
+            std_basic_string_Eos((std.basic_string*)d, _Oldlen);
         }
         
         /// <summary>
-        /// Same as hm, for the std.w layout.
+        /// Same as std_basic_string_Copy, for the std.basic_string_DebugHeap layout.
         /// </summary>
-        public static unsafe void ho(std.w* d, 
+        public static unsafe void std_basic_string_DebugHeap_Copy(std.basic_string_DebugHeap* d, 
             uint _Newsize, 
             uint _Oldlen) {
             uint _Newres = (uint)(_Newsize | 15u);
-            sbyte* _Ptr = (sbyte*)hp((std.q*)d, (uint)(_Newres + 1u));
+            sbyte* _Ptr = (sbyte*)std_allocator_allocate((std.allocator*)d, (uint)(_Newres + 1u));
             if (0u < _Oldlen)
-                std_char_traits_copy((sbyte*)_Ptr, (sbyte*)mo(d), (uint)(_Oldlen));
-            gz((std.w*)d, true, 0u);
+                std_char_traits_copy((sbyte*)_Ptr, (sbyte*)std_basic_string_DebugHeap_Myptr(d), (uint)(_Oldlen));
+            std_basic_string_DebugHeap_Tidy((std.basic_string_DebugHeap*)d, true, 0u);
             *((nint*)((nint)((byte*)d) + 4)) = (nint)_Ptr;
             *((int*)((nint)((byte*)d) + 24)) = (int)_Newres;
-            hi((std.w*)d, _Oldlen);
+            std_basic_string_DebugHeap_Eos((std.basic_string_DebugHeap*)d, _Oldlen);
         }
         
-        public static unsafe uint hn(std.w* d) {
-            uint _Size = (uint)(hq((std.q*)d));
+        public static unsafe uint std_basic_string_DebugHeap_max_size(std.basic_string_DebugHeap* d) {
+            uint _Size = (uint)(std_allocator_max_size((std.allocator*)d));
             uint __retval = (uint)((_Size <= 1u) ? 1u : (_Size - 1u));
             return (__retval);
         }
         
-        public static unsafe sbyte* hp(std.q* d, 
+        public static unsafe sbyte* std_allocator_allocate(std.allocator* d, 
             uint _Count) {
-            sbyte* __retval = (sbyte*)hu(_Count, (sbyte*)0);
+            sbyte* __retval = (sbyte*)std_Allocate(_Count, (sbyte*)0);
             return (__retval);
         }
         
         /// <summary>
         /// __n is always uint.MaxValue, so this always returns uint.MaxValue.
         /// </summary>
-        public static unsafe uint hq(std.q* d) {
+        public static unsafe uint std_allocator_max_size(std.allocator* d) {
             uint __n = uint.MaxValue;
             uint __retval = (uint)(((0u < __n) ? __n : 1u));
             return (__retval);
@@ -2475,7 +2477,7 @@ namespace WinRay
         /// For 2 to the 5th, _N is binary 101: Z becomes 2, X becomes 4, then 16, and Z becomes 32.
         /// _Y = 0 returns 1, and a negative _Y returns 1 divided by the positive power.
         /// </summary>
-        public static float hs(float _X, int _Y) {
+        public static float std_Pow_int(float _X, int _Y) {
             // This works on the magnitude of _Y as an unsigned count. The sign is applied only
             // when the result is returned.
             uint _N = (uint)((0 <= _Y) ? _Y : -_Y);
@@ -2497,12 +2499,12 @@ namespace WinRay
         /// <summary>
         /// A null pointer is skipped rather than passed to free.
         /// </summary>
-        public static unsafe void ht(void* _Ptr) {
+        public static unsafe void std_DebugHeapDelete(void* _Ptr) {
             if (((nint)_Ptr) != ((nint)0))
                 free((void*)_Ptr);
         }
         
-        public static unsafe sbyte* hu(uint _Count, 
+        public static unsafe sbyte* std_Allocate(uint _Count, 
             sbyte* __unnamed001) {
             sbyte* __retval = (sbyte*)@new(_Count);
             return (__retval);

@@ -70,13 +70,13 @@ namespace WinRay
 namespace std
 {
     /// <summary>Strings: text inline @4 (16 bytes) or a pointer @4, size @20, capacity @24.</summary>
-    [StructLayout(LayoutKind.Sequential, Size = 28)] public struct b { }
-    [StructLayout(LayoutKind.Sequential, Size = 28)] public struct w { }
+    [StructLayout(LayoutKind.Sequential, Size = 28)] public struct basic_string { }
+    [StructLayout(LayoutKind.Sequential, Size = 28)] public struct basic_string_DebugHeap { }
     public struct a { }
-    public struct q { }
-    public struct u { }
-    public struct af { }
-    public struct ag { }
+    public struct allocator { }
+    public struct _DebugHeapAllocator { }
+    public struct _String_val { }
+    public struct _String_val_DebugHeap { }
     public struct _DebugHeapString { }
     public struct _DebugHeapTag_t { }
     public struct _Timevec { }
