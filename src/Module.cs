@@ -30,12 +30,12 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe void hw(std._Lockit* p0);
+		public static extern unsafe void std_Lockit_destruct(std._Lockit* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		public static extern unsafe std._Lockit* hx(std._Lockit* p0, 
+		public static extern unsafe std._Lockit* std_Lockit_construct(std._Lockit* p0, 
 			int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -83,7 +83,7 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe void ih(SoInput* p0, void* p1, 
+		public static extern unsafe void SoInput_setBuffer(SoInput* p0, void* p1, 
 			uint p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -116,7 +116,7 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe void il(SbRotation* p0, 
+		public static extern unsafe void SbRotation_getValue(SbRotation* p0, 
 			SbVec3f* p1, float* p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -181,7 +181,7 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe SoPath* iz(SoPathList* p0, 
+		public static extern unsafe SoPath* SoPathList_index(SoPathList* p0, 
 			int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -191,7 +191,7 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe SoPathList* jb(
+		public static extern unsafe SoPathList* SoSearchAction_getPaths(
 			SoSearchAction* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -280,7 +280,7 @@ namespace WinRay
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		public static extern unsafe SoMaterial* jq(SoMaterial* p0);
+		public static extern unsafe SoMaterial* SoMaterial_construct(SoMaterial* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -290,7 +290,7 @@ namespace WinRay
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		public static extern unsafe SoTransform* js(SoTransform* p0);
+		public static extern unsafe SoTransform* SoTransform_construct(SoTransform* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -316,7 +316,7 @@ namespace WinRay
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		public static extern unsafe SoDrawStyle* jy(SoDrawStyle* p0);
+		public static extern unsafe SoDrawStyle* SoDrawStyle_construct(SoDrawStyle* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -329,16 +329,16 @@ namespace WinRay
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		public static extern unsafe SoComplexity* kb(SoComplexity* p0);
+		public static extern unsafe SoComplexity* SoComplexity_construct(SoComplexity* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe void kc(SoSFColor* p0, 
+		public static extern unsafe void SoSFColor_setValue(SoSFColor* p0, 
 			SbColor* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe void kd(SoSFImage* p0, 
+		public static extern unsafe void SoSFImage_setValue(SoSFImage* p0, 
 			SbVec2s* p1, int p2, byte* p3, int p4);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -350,7 +350,7 @@ namespace WinRay
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		public static extern unsafe SoTexture2* kf(SoTexture2* p0);
+		public static extern unsafe SoTexture2* SoTexture2_construct(SoTexture2* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -368,22 +368,22 @@ namespace WinRay
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		public static extern unsafe SbVec2s* ki(SbVec2s* p0);
+		public static extern unsafe SbVec2s* SbVec2s_construct(SbVec2s* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe SbVec2f* kj(
+		public static extern unsafe SbVec2f* SoTextureCoordinateElement_get2(
 			SoTextureCoordinateElement* p0, int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe void kk(SoMFVec2f* p0, 
+		public static extern unsafe void SoMFVec2f_setValues(SoMFVec2f* p0, 
 			int p1, int p2, SbVec2f* p3);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		public static extern unsafe SoTextureCoordinate2* kl(
+		public static extern unsafe SoTextureCoordinate2* SoTextureCoordinate2_construct(
 			SoTextureCoordinate2* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -393,7 +393,7 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe SoTextureCoordinateElement* kn(
+		public static extern unsafe SoTextureCoordinateElement* SoTextureCoordinateElement_getInstance(
 			SoState* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -402,13 +402,13 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe SbVec3f* kp(SoNormalElement* p0, 
+		public static extern unsafe SbVec3f* SoNormalElement_get(SoNormalElement* p0, 
 			int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		public static extern unsafe SoNormal* kq(SoNormal* p0);
+		public static extern unsafe SoNormal* SoNormal_construct(SoNormal* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -420,27 +420,27 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe SoNormalElement* kt(SoState* p0);
+		public static extern unsafe SoNormalElement* SoNormalElement_getInstance(SoState* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe SbVec4f* ku(
+		public static extern unsafe SbVec4f* SoCoordinateElement_get4(
 			SoCoordinateElement* p0, int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe void kv(SoMFVec4f* p0, 
+		public static extern unsafe void SoMFVec4f_setValues(SoMFVec4f* p0, 
 			int p1, int p2, SbVec4f* p3);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		public static extern unsafe SoCoordinate4* kw(
+		public static extern unsafe SoCoordinate4* SoCoordinate4_construct(
 			SoCoordinate4* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe SbVec3f* kx(
+		public static extern unsafe SbVec3f* SoCoordinateElement_get3(
 			SoCoordinateElement* p0, int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -449,13 +449,13 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe void kz(SoMFVec3f* p0, 
+		public static extern unsafe void SoMFVec3f_setValues(SoMFVec3f* p0, 
 			int p1, int p2, SbVec3f* p3);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		public static extern unsafe SoCoordinate3* la(
+		public static extern unsafe SoCoordinate3* SoCoordinate3_construct(
 			SoCoordinate3* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -464,7 +464,7 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe void lc(SoSFInt32* p0, 
+		public static extern unsafe void SoSFInt32_setValue(SoSFInt32* p0, 
 			int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -473,7 +473,7 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe SoCoordinateElement* le(
+		public static extern unsafe SoCoordinateElement* SoCoordinateElement_getInstance(
 			SoState* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -482,7 +482,7 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe SoLazyElement* lg(SoState* p0);
+		public static extern unsafe SoLazyElement* SoLazyElement_getInstance(SoState* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -530,7 +530,7 @@ namespace WinRay
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		public static extern unsafe SbMatrix* lp(SbMatrix* p0);
+		public static extern unsafe SbMatrix* SbMatrix_construct(SbMatrix* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
@@ -618,7 +618,7 @@ namespace WinRay
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		public static extern unsafe SbRotation* mb(SbRotation* p0, 
+		public static extern unsafe SbRotation* SbRotation_construct(SbRotation* p0, 
 			SbVec3f* p1, SbVec3f* p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -634,11 +634,11 @@ namespace WinRay
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe void md(SbPList* p0);
+		public static extern unsafe void SbPList_destruct(SbPList* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		public static extern unsafe SbPList* me(SbPList* p0, 
+		public static extern unsafe SbPList* SbPList_assign(SbPList* p0, 
 			SbPList* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
