@@ -822,7 +822,7 @@ namespace WinRay
         /// </summary>
         public static float pow(float _X, 
             int _Y) {
-            float __retval = (float)std_Pow_int((float)_X, (int)_Y);
+            float __retval = std_Pow_int(_X, _Y);
             return (__retval);
         }
         
@@ -952,7 +952,7 @@ namespace WinRay
         /// </summary>
         public static unsafe void SoField_evaluateIfNeeded(SoField* d) {
             if (((*((int*)((nint)((byte*)d) + 4))) & 160) == 160)
-                SoField_evaluate((SoField*)d);
+                SoField_evaluate(d);
         }
         
         /// <summary>
@@ -960,7 +960,7 @@ namespace WinRay
         /// </summary>
         public static unsafe int SoSFEnum_assign(SoSFEnum* d, 
             int newvalue) {
-            SoSFEnum_setValue((SoSFEnum*)d, (int)newvalue);
+            SoSFEnum_setValue(d, newvalue);
             int __retval = (int)(*((int*)((nint)((byte*)d) + 12)));
             return (__retval);
         }
@@ -977,14 +977,14 @@ namespace WinRay
         
         public static unsafe float SoSFFloat_assign(SoSFFloat* d, 
             float newvalue) {
-            SoSFFloat_setValue((SoSFFloat*)d, (float)newvalue);
+            SoSFFloat_setValue(d, newvalue);
             float __retval = (float)(*((float*)((nint)((byte*)d) + 12)));
             return (__retval);
         }
         
         public static unsafe ushort SoSFUShort_assign(SoSFUShort* d, 
             ushort newvalue) {
-            SoSFUShort_setValue((SoSFUShort*)d, (ushort)newvalue);
+            SoSFUShort_setValue(d, newvalue);
             ushort __retval = (ushort)(*((ushort*)((nint)((byte*)d) + 12)));
             return (__retval);
         }
@@ -1011,15 +1011,15 @@ namespace WinRay
         /// </summary>
         public static unsafe SbColor* SoMFColor_assign(SoMFColor* d, 
             SbColor* val) {
-            SoMFColor_setValue((SoMFColor*)d, (SbColor*)val);
-            SbColor* __retval = (SbColor*)val;
+            SoMFColor_setValue(d, val);
+            SbColor* __retval = val;
             return (__retval);
         }
         
         public static unsafe float SoMFFloat_assign(SoMFFloat* d, 
             float val) {
-            SoMFFloat_setValue((SoMFFloat*)d, (float)val);
-            float __retval = (float)val;
+            SoMFFloat_setValue(d, val);
+            float __retval = val;
             return (__retval);
         }
         
@@ -1037,20 +1037,20 @@ namespace WinRay
         
         public static unsafe void std_char_traits_assign(sbyte* _Left, 
             sbyte* _Right) {
-            *((sbyte*)_Left) = (sbyte)(*((sbyte*)_Right));
+            *_Left = *_Right;
         }
         
         public static unsafe sbyte* std_char_traits_copy(sbyte* _First1, 
             sbyte* _First2, 
             uint _Count) {
-            sbyte* __retval = (sbyte*)memcpy((void*)_First1, (void*)_First2, (uint)_Count);
+            sbyte* __retval = (sbyte*)memcpy((void*)_First1, (void*)_First2, _Count);
             return (__retval);
         }
         
         public static unsafe sbyte* std_char_traits_move(sbyte* _First1, 
             sbyte* _First2, 
             uint _Count) {
-            sbyte* __retval = (sbyte*)memmove((void*)_First1, (void*)_First2, (uint)_Count);
+            sbyte* __retval = (sbyte*)memmove((void*)_First1, (void*)_First2, _Count);
             return (__retval);
         }
         
@@ -1072,7 +1072,7 @@ namespace WinRay
         [SpecialName()]
         public static unsafe std._Timevec* std_Timevec_construct(std._Timevec* d, 
             std._Timevec* _Right) {
-            std_Timevec_assign((std._Timevec*)d, (std._Timevec*)_Right);
+            std_Timevec_assign(d, _Right);
             std._Timevec* __retval = d;
             return (__retval);
         }
@@ -1171,8 +1171,7 @@ namespace WinRay
         /// pixel x, even at x = 2047 where a float's step is 0.0001.
         /// </summary>
         public static float randFraction() {
-            float __retval = (float)((randFloat() + 1) * 0.4995F);
-            return (__retval);
+            return (randFloat() + 1) * 0.4995F;
         }
         
         /// <summary>
@@ -1223,8 +1222,8 @@ namespace WinRay
         /// </summary>
         public static unsafe void Ray_transform(Ray* d, 
             SbMatrix* matr) {
-            SbMatrix_multVecMatrix((SbMatrix*)matr, (SbVec3f*)d, (SbVec3f*)d);
-            SbMatrix_multDirMatrix((SbMatrix*)matr, (SbVec3f*)((nint)((byte*)d) + 12), (SbVec3f*)((nint)((byte*)d) + 12));
+            SbMatrix_multVecMatrix(matr, (SbVec3f*)d, (SbVec3f*)d);
+            SbMatrix_multDirMatrix(matr, (SbVec3f*)((nint)((byte*)d) + 12), (SbVec3f*)((nint)((byte*)d) + 12));
         }
         
         /// <summary>
@@ -1232,7 +1231,7 @@ namespace WinRay
         /// </summary>
         public static unsafe void Object3d_setShininess(Object3d* d, 
             float shininess) {
-            *((float*)((nint)((byte*)d) + 40)) = (float)((float)shininess);
+            *((float*)((nint)((byte*)d) + 40)) = shininess;
         }
         
         /// <summary>
@@ -1240,7 +1239,7 @@ namespace WinRay
         /// </summary>
         public static unsafe void Object3d_setTransparency(Object3d* d, 
             float transparency) {
-            *((float*)((nint)((byte*)d) + 44)) = (float)((float)transparency);
+            *((float*)((nint)((byte*)d) + 44)) = transparency;
         }
         
         /// <summary>
@@ -1353,7 +1352,7 @@ namespace WinRay
                 s = (rxz > 0) ? acosf(Math.Max(-1, Math.Min(1, -*SbVec3f_index(q, 2) / rxz))) / (2 * (float)Math.PI) : 0;
                 if (*SbVec3f_index(q, 0) > 0)
                     s = 1 - s;
-            } // End of conditional section
+            }
             else {
                 // The face's two other axes: x faces use z and y, y faces x and z, z faces x and y.
                 int face = *((int*)((nint)((byte*)h) + 32)), axis = face / 2;
@@ -1419,14 +1418,12 @@ namespace WinRay
             else {
                 // The entry and exit parameters are where r + t*d equals x1 and x2. With r = 0, d
                 // = -2, x1 = -1 and x2 = 1 they come out as 0.5 and -0.5, so they get swapped.
-                float __V0;
-                *((float*)t1) = ((float)(__V0 = ((float)(x1 - r) / d)));
-                *((float*)t2) = (float)((float)(((float)(x2 - r) / d)));
-                if (__V0 > (*((float*)t2))) {
-                    float __a0;
-                    __a0 = *((float*)t1);
-                    *((float*)t1) = (float)((*((float*)t2)));
-                    *((float*)t2) = (float)(__a0);
+                *t1 = (x1 - r) / d;
+                *t2 = (x2 - r) / d;
+                if (*t1 > *t2) {
+                    float swap = *t1;
+                    *t1 = *t2;
+                    *t2 = swap;
                 }
                 // Whenever d is nonzero the result is true, even if both parameters are negative.
                 // The caller compares t1 and t2 itself.
@@ -1444,8 +1441,7 @@ namespace WinRay
         /// box setting (1) and with a triangle distribution for the tent setting (2) at offset 52.
         /// </summary>
         public static unsafe float Camera_shadowJitter(Camera* c) {
-            float __retval = ((*((int*)((nint)((byte*)c) + 52))) == 1) ? 0.5F * randFloat() : 0.25F * (randFloat() + randFloat());
-            return (__retval);
+            return ((*((int*)((nint)((byte*)c) + 52))) == 1) ? 0.5F * randFloat() : 0.25F * (randFloat() + randFloat());
         }
         
         public static unsafe float fh(Light* d, 
@@ -1536,8 +1532,7 @@ namespace WinRay
             *((int*)((nint)((byte*)d) + 4)) = 0;
             SbPList_construct((SbPList*)((nint)((byte*)d) + 8), 4);
             SbPList_construct((SbPList*)((nint)((byte*)d) + 36), 4);
-            Scene* __retval = d;
-            return (__retval);
+            return d;
         }
         
         /// <summary>
@@ -1577,7 +1572,7 @@ namespace WinRay
                         *SbVec3f_index(&target, k) += Camera_shadowJitter(c);
                 SbVec3f_subtract(dir, &target, p);
                 dist = SbVec3f_normalize(dir);
-            } // End of conditional section
+            }
             else
                 SbVec3f_scale(dir, -1, (SbVec3f*)((nint)((byte*)l) + 16));
             Ray shadow;
@@ -1590,7 +1585,7 @@ namespace WinRay
                 if (Object3d_intersect(*o, &shadow, &h) && *((float*)((nint)((byte*)&h) + 28)) < dist)
                     trans *= *((float*)((nint)((byte*)*o) + 44));
             }
-            return (trans);
+            return trans;
         }
         
         /// <summary>
@@ -1680,7 +1675,7 @@ namespace WinRay
         /// </summary>
         public static unsafe void Camera_setResolution(Camera* d, 
             int resolution) {
-            *((int*)((nint)((byte*)d) + 92)) = (int)((int)resolution);
+            *((int*)((nint)((byte*)d) + 92)) = resolution;
         }
         
         /// <summary>
@@ -1776,7 +1771,7 @@ namespace WinRay
         /// </summary>
         public static unsafe int Camera_colourRow(Camera* d, 
             int pos) {
-            int __retval = (int)(((int)(Camera_ringRow((Camera*)d, (int)pos))) * 3);
+            int __retval = Camera_ringRow(d, pos) * 3;
             return (__retval);
         }
         
@@ -1791,7 +1786,7 @@ namespace WinRay
                 pos = (int)(pos - (((int)(*((int*)((nint)((byte*)d) + 96)))) * 2 + 6));
             while (pos < 0)
                 pos = (int)(pos + (((int)(*((int*)((nint)((byte*)d) + 96)))) * 2 + 6));
-            int __retval = (int)pos;
+            int __retval = pos;
             return (__retval);
         }
         
@@ -1885,8 +1880,7 @@ namespace WinRay
                     colours[x * 3] = colours[x * 3 + 1] = colours[x * 3 + 2] = weights[x] = 0;
                 }
             }
-            int __retval = last + 1;
-            return (__retval);
+            return last + 1;
         }
         
         /// <summary>
@@ -1896,8 +1890,7 @@ namespace WinRay
         /// </summary>
         public static float samplePosition(int pattern, 
             int i, int n) {
-            float __retval = (float)((pattern == 0) ? (i + 0.5F) / n : (pattern == 1) ? (i + randFraction()) / n : randFraction());
-            return (__retval);
+            return (pattern == 0) ? (i + 0.5F) / n : (pattern == 1) ? (i + randFraction()) / n : randFraction();
         }
         
         /// <summary>
@@ -1978,13 +1971,13 @@ namespace WinRay
                 o = (Object3d*)@new(212);
                 *((int*)o) = 1;
                 *((float*)((nint)((byte*)o) + 208)) = SoSFFloat_getValue((SoSFFloat*)(fields + 8));
-            } // End of conditional section
+            }
             else if (SoBase_isOfType((SoBase*)node, *SoCube_getClassTypeId(&type)) != 0) {
                 o = (Object3d*)@new(220);
                 *((int*)o) = 2;
                 for (int i = 0; i < 3; i++)
                     *((float*)((nint)((byte*)o) + 208 + i * 4)) = SoSFFloat_getValue((SoSFFloat*)(fields + 8 + i * 16));
-            } // End of conditional section
+            }
             else
                 return 0;
             Object3d_readState(o, action);
@@ -2073,12 +2066,11 @@ namespace WinRay
         /// </summary>
         public static unsafe std.basic_string_DebugHeap* std_basic_string_DebugHeap_assign(std.basic_string_DebugHeap* d, 
             std.basic_string_DebugHeap* _Right) {
-            std.basic_string_DebugHeap* __retval = std_basic_string_DebugHeap_assign((std.basic_string_DebugHeap*)d, (std.basic_string_DebugHeap*)_Right, 0u, std_basic_string_DebugHeap_npos);
-            return (__retval);
+            return std_basic_string_DebugHeap_assign(d, _Right, 0u, std_basic_string_DebugHeap_npos);
         }
         
         public static unsafe void std_basic_string_DebugHeap_destruct(std.basic_string_DebugHeap* d) {
-            std_basic_string_DebugHeap_Tidy((std.basic_string_DebugHeap*)d, true, 0);
+            std_basic_string_DebugHeap_Tidy(d, true, 0);
         }
         
         [SpecialName()]
@@ -2102,19 +2094,19 @@ namespace WinRay
             uint _N = 0u;
             _N = (uint)(std_basic_string_size(_Right) - _Roff);
             if (_Count < _N)
-                _N = (uint)(_Count);
+                _N = _Count;
             // Assigning from itself is done in place. The tail after _Roff + _N is erased first,
             // then the leading _Roff characters. The reverse order would shift the offsets. Size
             // 10, _Roff 2, _N 3 keeps characters 2 to 4.
             if (((nint)d) == ((nint)_Right)) {
-                std_basic_string_erase((std.basic_string*)d, ((uint)(_Roff + _N)), std_basic_string_npos);
-                std_basic_string_erase((std.basic_string*)d, 0, (uint)(_Roff));
+                std_basic_string_erase(d, ((uint)(_Roff + _N)), std_basic_string_npos);
+                std_basic_string_erase(d, 0, _Roff);
             } // End of conditional section        
-            else if (std_basic_string_Grow((std.basic_string*)d, _N, false)) {
+            else if (std_basic_string_Grow(d, _N, false)) {
                 std_char_traits_copy((sbyte*)std_basic_string_Myptr(d), 
-                    ((sbyte*)(((nint)((byte*)std_basic_string_c_str((std.basic_string*)_Right))) + ((uint)_Roff))), 
-                    (uint)(_N));
-                std_basic_string_Eos((std.basic_string*)d, _N);
+                    ((sbyte*)(((nint)((byte*)std_basic_string_c_str(_Right))) + _Roff)), 
+                    _N);
+                std_basic_string_Eos(d, _N);
             }
             std.basic_string* __retval = d;
             return (__retval);
@@ -2135,14 +2127,14 @@ namespace WinRay
                 _Ptr = (sbyte*)(*((nint*)((nint)((byte*)d) + 4)));
                 if (0u < _Newsize)
                     std_char_traits_copy((sbyte*)(&(*((sbyte*)((nint)((byte*)d) + 4)))), 
-                        (sbyte*)_Ptr, 
-                        (uint)(_Newsize));
+                        _Ptr, 
+                        _Newsize);
                 // The separate buffer is released with the old capacity + 1 as its size, which
                 // counts the terminator.
-                std_allocator_deallocate((std.allocator*)d, (sbyte*)_Ptr, (uint)(((uint)(*((int*)((nint)((byte*)d) + 24)))) + 1u));
+                std_allocator_deallocate((std.allocator*)d, _Ptr, (uint)(((uint)(*((int*)((nint)((byte*)d) + 24)))) + 1u));
             } // End of conditional section		
             *((int*)((nint)((byte*)d) + 24)) = 15;
-            std_basic_string_Eos((std.basic_string*)d, _Newsize);
+            std_basic_string_Eos(d, _Newsize);
         }
         
         /// <summary>
@@ -2161,7 +2153,7 @@ namespace WinRay
         [SpecialName()]
         public static unsafe std._String_val* std_String_val_construct(std._String_val* d, 
             std.allocator* _Al) {
-            std_allocator_construct((std.allocator*)d, (std.allocator*)_Al);
+            std_allocator_construct((std.allocator*)d, _Al);
             std._String_val* __retval = d;
             return (__retval);
         }
@@ -2186,17 +2178,17 @@ namespace WinRay
             uint _N = 0u;
             _N = (uint)(std_basic_string_DebugHeap_size(_Right) - _Roff);
             if (_Count < _N)
-                _N = (uint)(_Count);
+                _N = _Count;
             // Erases the tail first and then the head, for the same reason as in std_basic_string_assign.
             if (((nint)d) == ((nint)_Right)) {
-                std_basic_string_DebugHeap_erase((std.basic_string_DebugHeap*)d, ((uint)(_Roff + _N)), std_basic_string_DebugHeap_npos);
-                std_basic_string_DebugHeap_erase((std.basic_string_DebugHeap*)d, 0, (uint)(_Roff));
+                std_basic_string_DebugHeap_erase(d, ((uint)(_Roff + _N)), std_basic_string_DebugHeap_npos);
+                std_basic_string_DebugHeap_erase(d, 0, _Roff);
             } // End of conditional section        
-            else if (std_basic_string_DebugHeap_Grow((std.basic_string_DebugHeap*)d, _N, false)) {
+            else if (std_basic_string_DebugHeap_Grow(d, _N, false)) {
                 std_char_traits_copy((sbyte*)std_basic_string_DebugHeap_Myptr(d), 
-                    ((sbyte*)(((nint)((byte*)std_basic_string_DebugHeap_c_str((std.basic_string_DebugHeap*)_Right))) + ((uint)_Roff))), 
-                    (uint)(_N));
-                std_basic_string_DebugHeap_Eos((std.basic_string_DebugHeap*)d, _N);
+                    ((sbyte*)(((nint)((byte*)std_basic_string_DebugHeap_c_str(_Right))) + _Roff)), 
+                    _N);
+                std_basic_string_DebugHeap_Eos(d, _N);
             }
             std.basic_string_DebugHeap* __retval = d;
             return (__retval);
@@ -2217,14 +2209,14 @@ namespace WinRay
                 _Ptr = (sbyte*)(*((nint*)((nint)((byte*)d) + 4)));
                 if (0u < _Newsize)
                     std_char_traits_copy((sbyte*)(&(*((sbyte*)((nint)((byte*)d) + 4)))), 
-                        (sbyte*)_Ptr, 
-                        (uint)(_Newsize));
+                        _Ptr, 
+                        _Newsize);
                 std_DebugHeapAllocator_deallocate((std._DebugHeapAllocator*)d, 
-                    (sbyte*)_Ptr, 
+                    _Ptr, 
                     (uint)(((uint)(*((int*)((nint)((byte*)d) + 24)))) + 1u));
             } // End of conditional section		
             *((int*)((nint)((byte*)d) + 24)) = 15;
-            std_basic_string_DebugHeap_Eos((std.basic_string_DebugHeap*)d, _Newsize);
+            std_basic_string_DebugHeap_Eos(d, _Newsize);
         }
         
         /// <summary>
@@ -2242,7 +2234,7 @@ namespace WinRay
         [SpecialName()]
         public static unsafe std._String_val_DebugHeap* std_String_val_DebugHeap_construct(std._String_val_DebugHeap* d, 
             std._DebugHeapAllocator* _Al) {
-            std_DebugHeapAllocator_construct((std._DebugHeapAllocator*)d, (std._DebugHeapAllocator*)_Al);
+            std_DebugHeapAllocator_construct((std._DebugHeapAllocator*)d, _Al);
             std._String_val_DebugHeap* __retval = d;
             return (__retval);
         }
@@ -2256,16 +2248,16 @@ namespace WinRay
             uint _Count) {
             if (((uint)(*((int*)((nint)((byte*)d) + 20))))<_Off)
                 std_String_base_Xran((std._String_base*)d);
-            if (((uint)((int)((uint)(*((int*)((nint)((byte*)d) + 20)))) - (int)((uint)(_Off))))<_Count)
+            if (((uint)((int)((uint)(*((int*)((nint)((byte*)d) + 20)))) - (int)(_Off)))<_Count)
                 _Count = (uint)(((uint)(*((int*)((nint)((byte*)d) + 20)))) - _Off);
             if (0u < _Count) {
                 // memmove is required because the source and destination ranges overlap.
-                std_char_traits_move((sbyte*)(((nint)((byte*)std_basic_string_Myptr(d))) + ((uint)_Off)), 
-                    (sbyte*)(((nint)((byte*)std_basic_string_Myptr(d))) + ((uint)_Off) + ((uint)_Count)), 
-                    (uint)(((uint)((int)((uint)(*((int*)((nint)((byte*)d) + 20)))) - (int)((uint)(_Off)))) - _Count));
+                std_char_traits_move((sbyte*)(((nint)((byte*)std_basic_string_Myptr(d))) + _Off), 
+                    (sbyte*)(((nint)((byte*)std_basic_string_Myptr(d))) + _Off + _Count), 
+                    (uint)(((uint)((int)((uint)(*((int*)((nint)((byte*)d) + 20)))) - (int)(_Off))) - _Count));
                 uint _Newsize = 0u;
                 _Newsize = (uint)(((uint)(*((int*)((nint)((byte*)d) + 20)))) - _Count);
-                std_basic_string_Eos((std.basic_string*)d, _Newsize);
+                std_basic_string_Eos(d, _Newsize);
             } // End of conditional section        
             std.basic_string* __retval = d;
             return (__retval);
@@ -2291,20 +2283,20 @@ namespace WinRay
             uint _Newsize, 
             [MarshalAs(UnmanagedType.U1)]
             bool _Trim) {
-            if (std_basic_string_max_size((std.basic_string*)d) < _Newsize)
+            if (std_basic_string_max_size(d) < _Newsize)
                 std_String_base_Xlen((std._String_base*)d);
             if (((uint)(*((int*)((nint)((byte*)d) + 24))))<_Newsize)
-                std_basic_string_Copy((std.basic_string*)d, _Newsize, (uint)(((uint)(*((int*)((nint)((byte*)d) + 20))))));
+                std_basic_string_Copy(d, _Newsize, (uint)(((uint)(*((int*)((nint)((byte*)d) + 20))))));
             else if (_Trim && _Newsize < 16u) {
                 uint _Copy = 0u;
                 if (_Newsize < ((uint)(*((int*)((nint)((byte*)d) + 20)))))
-                    _Copy = (uint)(_Newsize);
+                    _Copy = _Newsize;
                 else
                     _Copy = (uint)(((uint)(*((int*)((nint)((byte*)d) + 20)))));
-                std_basic_string_Tidy((std.basic_string*)d, true, (uint)(_Copy));
+                std_basic_string_Tidy(d, true, _Copy);
             } // End of conditional section        
             else if (_Newsize == 0u)
-                std_basic_string_Eos((std.basic_string*)d, 0u);
+                std_basic_string_Eos(d, 0u);
             return (0u < _Newsize);
         }
         
@@ -2334,15 +2326,15 @@ namespace WinRay
             uint _Count) {
             if (((uint)(*((int*)((nint)((byte*)d) + 20))))<_Off)
                 std_String_base_Xran((std._String_base*)d);
-            if (((uint)((int)((uint)(*((int*)((nint)((byte*)d) + 20)))) - (int)((uint)(_Off))))<_Count)
+            if (((uint)((int)((uint)(*((int*)((nint)((byte*)d) + 20)))) - (int)(_Off)))<_Count)
                 _Count = (uint)(((uint)(*((int*)((nint)((byte*)d) + 20)))) - _Off);
             if (0u < _Count) {
-                std_char_traits_move((sbyte*)(((nint)((byte*)std_basic_string_DebugHeap_Myptr(d))) + ((uint)_Off)), 
-                    (sbyte*)(((nint)((byte*)std_basic_string_DebugHeap_Myptr(d))) + ((uint)_Off) + ((uint)_Count)), 
-                    (uint)(((uint)((int)((uint)(*((int*)((nint)((byte*)d) + 20)))) - (int)((uint)(_Off)))) - _Count));
+                std_char_traits_move((sbyte*)(((nint)((byte*)std_basic_string_DebugHeap_Myptr(d))) + _Off), 
+                    (sbyte*)(((nint)((byte*)std_basic_string_DebugHeap_Myptr(d))) + _Off + _Count), 
+                    (uint)(((uint)((int)((uint)(*((int*)((nint)((byte*)d) + 20)))) - (int)(_Off))) - _Count));
                 uint _Newsize = 0u;
                 _Newsize = (uint)(((uint)(*((int*)((nint)((byte*)d) + 20)))) - _Count);
-                std_basic_string_DebugHeap_Eos((std.basic_string_DebugHeap*)d, _Newsize);
+                std_basic_string_DebugHeap_Eos(d, _Newsize);
             } // End of conditional section        
             std.basic_string_DebugHeap* __retval = d;
             return (__retval);
@@ -2373,20 +2365,20 @@ namespace WinRay
             uint _Newsize, 
             [MarshalAs(UnmanagedType.U1)]
             bool _Trim) {
-            if (std_basic_string_DebugHeap_max_size((std.basic_string_DebugHeap*)d) < _Newsize)
+            if (std_basic_string_DebugHeap_max_size(d) < _Newsize)
                 std_String_base_Xlen((std._String_base*)d);
             if (((uint)(*((int*)((nint)((byte*)d) + 24))))<_Newsize)
-                std_basic_string_DebugHeap_Copy((std.basic_string_DebugHeap*)d, _Newsize, (uint)(((uint)(*((int*)((nint)((byte*)d) + 20))))));
+                std_basic_string_DebugHeap_Copy(d, _Newsize, (uint)(((uint)(*((int*)((nint)((byte*)d) + 20))))));
             else if (_Trim && _Newsize < 16u) {
                 uint _Copy = 0u;
                 if (_Newsize < ((uint)(*((int*)((nint)((byte*)d) + 20)))))
-                    _Copy = (uint)(_Newsize);
+                    _Copy = _Newsize;
                 else
                     _Copy = (uint)(((uint)(*((int*)((nint)((byte*)d) + 20)))));
-                std_basic_string_DebugHeap_Tidy((std.basic_string_DebugHeap*)d, true, (uint)(_Copy));
+                std_basic_string_DebugHeap_Tidy(d, true, _Copy);
             } // End of conditional section        
             else if (_Newsize == 0u)
-                std_basic_string_DebugHeap_Eos((std.basic_string_DebugHeap*)d, 0u);
+                std_basic_string_DebugHeap_Eos(d, 0u);
             return (0u < _Newsize);
         }
         
@@ -2428,11 +2420,11 @@ namespace WinRay
             uint _Newres = (uint)(_Newsize | 15u);
             sbyte* _Ptr = (sbyte*)std_allocator_allocate((std.allocator*)d, (uint)(_Newres + 1u));
             if (0u < _Oldlen)
-                std_char_traits_copy((sbyte*)_Ptr, (sbyte*)std_basic_string_Myptr(d), (uint)(_Oldlen));
-            std_basic_string_Tidy((std.basic_string*)d, true, 0u);
+                std_char_traits_copy(_Ptr, (sbyte*)std_basic_string_Myptr(d), _Oldlen);
+            std_basic_string_Tidy(d, true, 0u);
             *((nint*)((nint)((byte*)d) + 4)) = (nint)_Ptr;
             *((int*)((nint)((byte*)d) + 24)) = (int)_Newres;
-            std_basic_string_Eos((std.basic_string*)d, _Oldlen);
+            std_basic_string_Eos(d, _Oldlen);
         }
         
         /// <summary>
@@ -2444,11 +2436,11 @@ namespace WinRay
             uint _Newres = (uint)(_Newsize | 15u);
             sbyte* _Ptr = (sbyte*)std_allocator_allocate((std.allocator*)d, (uint)(_Newres + 1u));
             if (0u < _Oldlen)
-                std_char_traits_copy((sbyte*)_Ptr, (sbyte*)std_basic_string_DebugHeap_Myptr(d), (uint)(_Oldlen));
-            std_basic_string_DebugHeap_Tidy((std.basic_string_DebugHeap*)d, true, 0u);
+                std_char_traits_copy(_Ptr, (sbyte*)std_basic_string_DebugHeap_Myptr(d), _Oldlen);
+            std_basic_string_DebugHeap_Tidy(d, true, 0u);
             *((nint*)((nint)((byte*)d) + 4)) = (nint)_Ptr;
             *((int*)((nint)((byte*)d) + 24)) = (int)_Newres;
-            std_basic_string_DebugHeap_Eos((std.basic_string_DebugHeap*)d, _Oldlen);
+            std_basic_string_DebugHeap_Eos(d, _Oldlen);
         }
         
         public static unsafe uint std_basic_string_DebugHeap_max_size(std.basic_string_DebugHeap* d) {
@@ -2501,7 +2493,7 @@ namespace WinRay
         /// </summary>
         public static unsafe void std_DebugHeapDelete(void* _Ptr) {
             if (((nint)_Ptr) != ((nint)0))
-                free((void*)_Ptr);
+                free(_Ptr);
         }
         
         public static unsafe sbyte* std_Allocate(uint _Count, 
