@@ -1936,13 +1936,13 @@ namespace WinRay
                 return 3;
             }
             byte* node = (byte*)SoPath_getTail(path);
-            Camera* c = (Camera*)@new(144);
+            Camera* c = (Camera*)@new((uint)sizeof(Camera));
             *((SbVec3f*)c) = *SoSFVec3f_getValue((SoSFVec3f*)(node + 8));
             *((SbRotation*)((nint)((byte*)c) + 12)) = *SoSFRotation_getValue((SoSFRotation*)(node + 32));
             *((float*)((nint)((byte*)c) + 28)) = SoSFFloat_getValue((SoSFFloat*)(node + 60));
             *((float*)((nint)((byte*)c) + 32)) = SoSFFloat_getValue((SoSFFloat*)(node + 76));
             SoSearchAction_destruct(&search);
-            Scene* s = Scene_construct((Scene*)@new(64));
+            Scene* s = Scene_construct((Scene*)@new((uint)sizeof(Scene)));
             SoCallbackAction callback;
             SoCallbackActionCB shape = shapeCallback, light = lightCallback;
             SoCallbackAction_construct(&callback);
@@ -1968,12 +1968,12 @@ namespace WinRay
             Object3d* o;
             byte* fields = (byte*)node;
             if (SoBase_isOfType((SoBase*)node, *SoSphere_getClassTypeId(&type)) != 0) {
-                o = (Object3d*)@new(212);
+                o = (Object3d*)@new((uint)sizeof(Sphere));
                 *((int*)o) = 1;
                 *((float*)((nint)((byte*)o) + 208)) = SoSFFloat_getValue((SoSFFloat*)(fields + 8));
             }
             else if (SoBase_isOfType((SoBase*)node, *SoCube_getClassTypeId(&type)) != 0) {
-                o = (Object3d*)@new(220);
+                o = (Object3d*)@new((uint)sizeof(Cube));
                 *((int*)o) = 2;
                 for (int i = 0; i < 3; i++)
                     *((float*)((nint)((byte*)o) + 208 + i * 4)) = SoSFFloat_getValue((SoSFFloat*)(fields + 8 + i * 16));
@@ -1997,7 +1997,7 @@ namespace WinRay
             int kind = (SoBase_isOfType((SoBase*)node, *SoPointLight_getClassTypeId(&type)) != 0) ? 1 : (SoBase_isOfType((SoBase*)node, *SoDirectionalLight_getClassTypeId(&type)) != 0) ? 2 : 0;
             if (kind == 0 || SoSFBool_getValue((SoSFBool*)(fields + 8)) == 0)
                 return 0;
-            Light* l = (Light*)@new(28);
+            Light* l = (Light*)@new((uint)sizeof(Light));
             SbVec3f* v = (SbVec3f*)((nint)((byte*)l) + 16);
             *((int*)l) = kind;
             SbVec3f_scale((SbVec3f*)((nint)((byte*)l) + 4), SoSFFloat_getValue((SoSFFloat*)(fields + 24)), (SbVec3f*)SoSFColor_getValue((SoSFColor*)(fields + 40)));
