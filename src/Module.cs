@@ -9,23 +9,23 @@ namespace WinRay
 	{
 
         // Begin P/Invokes
+        [DllImport("Inventor", EntryPoint = "SbPList_copy")]
         [System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		[DllImport("Inventor", EntryPoint = "SbPList_copy")]
 		public static extern unsafe SbPList* SbPList_construct(SbPList* p0, 
 			SbPList* p1);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void cc_string_set_string(
 			cc_string* p0, cc_string* p1);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void cc_string_construct(cc_string* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -37,44 +37,44 @@ namespace WinRay
 		[SpecialName()]
 		public static extern unsafe std._Lockit* std_Lockit_construct(std._Lockit* p0, 
 			int p1);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void SoInput_destruct(SoInput* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		public static extern unsafe void hz(SoInput* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void SoBase_ref(SoBase* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SoSeparator* SoDB_readAll(SoInput* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		public static extern void exit(int p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe int SoInput_openFile(SoInput* p0, sbyte* p1, 
 			int p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		public static extern unsafe void ie(sbyte* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		[DllImport("Inventor")]
 		public static extern unsafe SoInput* SoInput_construct(SoInput* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -85,156 +85,156 @@ namespace WinRay
 			MethodImplOptions.PreserveSig)]
 		public static extern unsafe void SoInput_setBuffer(SoInput* p0, void* p1, 
 			uint p2);
-		[System.Security.SuppressUnmanagedCodeSecurity()]
-		[MethodImpl(MethodImplOptions.Unmanaged |
-			MethodImplOptions.PreserveSig)]
 		[DllImport("Inventor", EntryPoint = "crt_rand")]
-		public static extern int rand();
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		public static extern int rand();
 		[DllImport("Inventor")]
+		[System.Security.SuppressUnmanagedCodeSecurity()]
+		[MethodImpl(MethodImplOptions.Unmanaged |
+			MethodImplOptions.PreserveSig)]
 		public static extern unsafe SoType* SoPerspectiveCamera_getClassTypeId(SoType* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		[DllImport("Inventor")]
 		public static extern unsafe SbVec3f* SbVec3f_construct(SbVec3f* p0, 
 			float p1, float p2, float p3);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void SbRotation_multVec(SbRotation* p0, 
 			SbVec3f* p1, SbVec3f* p2);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SoType* SoShape_getClassTypeId(SoType* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		public static extern unsafe void SbRotation_getValue(SbRotation* p0, 
 			SbVec3f* p1, float* p2);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SoType* SoSphere_getClassTypeId(SoType* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SoType* SoCube_getClassTypeId(SoType* p0);
-		[System.Security.SuppressUnmanagedCodeSecurity()]
-		[MethodImpl(MethodImplOptions.Unmanaged |
-			MethodImplOptions.PreserveSig)]
 		[DllImport("Inventor", EntryPoint = "crt_new")]
+		[System.Security.SuppressUnmanagedCodeSecurity()]
+		[MethodImpl(MethodImplOptions.Unmanaged |
+			MethodImplOptions.PreserveSig)]
 		public static extern unsafe void* @new(uint p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern void SoDB_init();
-		[System.Security.SuppressUnmanagedCodeSecurity()]
-		[MethodImpl(MethodImplOptions.Unmanaged |
-			MethodImplOptions.PreserveSig)]
 		[DllImport("Inventor", EntryPoint = "crt_delete")]
+		[System.Security.SuppressUnmanagedCodeSecurity()]
+		[MethodImpl(MethodImplOptions.Unmanaged |
+			MethodImplOptions.PreserveSig)]
 		public static extern unsafe void delete(void* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void SbPList_expand(SbPList* p0, int p1);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void SoField_evaluate(SoField* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void SoCallbackAction_destruct(SoCallbackAction* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void SoSearchAction_destruct(SoSearchAction* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SoType* SoLight_getClassTypeId(SoType* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SoPath* SoSearchAction_getPath(SoSearchAction* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SoType* SoPointLight_getClassTypeId(SoType* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		public static extern unsafe SoPath* SoPathList_index(SoPathList* p0, 
 			int p1);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SoNode* SoPath_getTail(SoPath* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		public static extern unsafe SoPathList* SoSearchAction_getPaths(
 			SoSearchAction* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void SoAction_apply(SoAction* p0, 
 			SoNode* p1);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void SoSearchAction_setInterest(SoSearchAction* p0, 
 			int p1);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SoType* SoDirectionalLight_getClassTypeId(SoType* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void SoSearchAction_setType(SoSearchAction* p0, SoType p1, 
 			int p2);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		[DllImport("Inventor")]
 		public static extern unsafe SoSearchAction* SoSearchAction_construct(
 			SoSearchAction* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		[DllImport("Inventor")]
 		public static extern unsafe SoCallbackAction* SoCallbackAction_construct(
 			SoCallbackAction* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		[DllImport("Inventor")]
 		public static extern unsafe SbPList* SbPList_construct(SbPList* p0, 
 			int p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
@@ -245,36 +245,36 @@ namespace WinRay
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		public static extern unsafe void jj(SbMatrix* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe float SoLazyElement_getTransparency(SoState* p0, int p1);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe float SoLazyElement_getShininess(SoState* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SbColor* SoLazyElement_getAmbient(SoState* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SbColor* SoLazyElement_getEmissive(SoState* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SbColor* SoLazyElement_getDiffuse(SoState* p0, 
 			int p1);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SbColor* SoLazyElement_getSpecular(SoState* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -291,10 +291,10 @@ namespace WinRay
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
 		public static extern unsafe SoTransform* SoTransform_construct(SoTransform* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SbMatrix* SoCallbackAction_getModelMatrix(SoCallbackAction* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -340,10 +340,10 @@ namespace WinRay
 			MethodImplOptions.PreserveSig)]
 		public static extern unsafe void SoSFImage_setValue(SoSFImage* p0, 
 			SbVec2s* p1, int p2, byte* p3, int p4);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe byte* SoCallbackAction_getTextureImage(SoCallbackAction* p0, 
 			SbVec2s* p1, int* p2);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
@@ -357,11 +357,11 @@ namespace WinRay
 		public static extern unsafe byte* kg(SoState* p0, 
 			SbVec2s* p1, int* p2, int* p3, int* p4, int* p5, 
 			SbColor* p6);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
-		[DllImport("Inventor")]
 		public static extern unsafe SbColor* SbColor_construct(SbColor* p0, 
 			float p1, float p2, float p3);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
@@ -483,47 +483,47 @@ namespace WinRay
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		public static extern unsafe SoLazyElement* SoLazyElement_getInstance(SoState* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SoState* SoAction_getState(SoAction* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		public static extern unsafe SoType* li(SoType* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe int SoBase_isOfType(SoBase* p0, SoType p1);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void SoSFEnum_setValue(SoSFEnum* p0, int p1);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void SoSFFloat_setValue(SoSFFloat* p0, 
 			float p1);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void SoSFUShort_setValue(SoSFUShort* p0, 
 			ushort p1);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void SoMFColor_setValue(SoMFColor* p0, 
 			SbColor* p1);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void SoMFFloat_setValue(SoMFFloat* p0, 
 			float p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
@@ -536,60 +536,60 @@ namespace WinRay
 			MethodImplOptions.PreserveSig)]
 		[SpecialName()]
 		public static extern unsafe SbColor* SbColor_construct(SbColor* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void SbMatrix_multVecMatrix(SbMatrix* p0, 
 			SbVec3f* p1, SbVec3f* p2);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void SbMatrix_multDirMatrix(SbMatrix* p0, 
 			SbVec3f* p1, SbVec3f* p2);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe float SbVec3f_dot(SbVec3f* p0, 
 			SbVec3f* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		public static extern unsafe float lt(SbVec3f* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe float SbVec3f_normalize(SbVec3f* p0);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SbVec3f* SbVec3f_scale(SbVec3f* p0, 
 			float p1, SbVec3f* p2);
-		[System.Security.SuppressUnmanagedCodeSecurity()]
-		[MethodImpl(MethodImplOptions.Unmanaged |
-			MethodImplOptions.PreserveSig)]
 		[DllImport("libm.so.6")]
-		public static extern double sqrt(double p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		public static extern double sqrt(double p0);
 		[DllImport("Inventor")]
+		[System.Security.SuppressUnmanagedCodeSecurity()]
+		[MethodImpl(MethodImplOptions.Unmanaged |
+			MethodImplOptions.PreserveSig)]
 		public static extern unsafe SbVec3f* SbVec3f_add(SbVec3f* p0, 
 			SbVec3f* p1, SbVec3f* p2);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SbMatrix* SbMatrix_inverse(SbMatrix* p0, 
 			SbMatrix* p1);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SbMatrix* SbMatrix_transpose(SbMatrix* p0, 
 			SbMatrix* p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
@@ -597,10 +597,10 @@ namespace WinRay
 			MethodImplOptions.PreserveSig)]
 		public static extern unsafe void lz(SbMatrix* p0, 
 			SbVec3f* p1, SbRotation* p2, SbVec3f* p3);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SbVec3f* SbVec3f_multiplyAssign(SbVec3f* p0, 
 			float p1);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
@@ -620,16 +620,16 @@ namespace WinRay
 		[SpecialName()]
 		public static extern unsafe SbRotation* SbRotation_construct(SbRotation* p0, 
 			SbVec3f* p1, SbVec3f* p2);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SbVec3f* SbVec3f_subtract(SbVec3f* p0, 
 			SbVec3f* p1, SbVec3f* p2);
+		[DllImport("libm.so.6")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("libm.so.6")]
 		public static extern double fabs(double p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -657,68 +657,68 @@ namespace WinRay
 			MethodImplOptions.PreserveSig)]
 		public static extern unsafe SbVec3f* mg(SbVec3f* p0, 
 			SbVec3f* p1, SbVec3f* p2);
+		[DllImport("libm.so.6")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("libm.so.6")]
 		public static extern double tan(double p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		public static extern unsafe SbVec3f* mh(SbVec3f* p0, 
 			float p1);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe SbVec3f* SbVec3f_addAssign(SbVec3f* p0, 
 			SbVec3f* p1);
+		[DllImport("libm.so.6")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("libm.so.6")]
 		public static extern double cos(double p0);
+		[DllImport("libm.so.6")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("libm.so.6")]
 		public static extern double sin(double p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		public static extern unsafe SbVec3f* mj(SbVec3f* p0, 
 			SbVec3f* p1, float p2);
-		[System.Security.SuppressUnmanagedCodeSecurity()]
-		[MethodImpl(MethodImplOptions.Unmanaged |
-			MethodImplOptions.PreserveSig)]
 		[DllImport("libm.so.6")]
+		[System.Security.SuppressUnmanagedCodeSecurity()]
+		[MethodImpl(MethodImplOptions.Unmanaged |
+			MethodImplOptions.PreserveSig)]
 		public static extern double acos(double p0);
-		[System.Security.SuppressUnmanagedCodeSecurity()]
-		[MethodImpl(MethodImplOptions.Unmanaged |
-			MethodImplOptions.PreserveSig)]
 		[DllImport("Inventor", EntryPoint = "crt_clock")]
+		[System.Security.SuppressUnmanagedCodeSecurity()]
+		[MethodImpl(MethodImplOptions.Unmanaged |
+			MethodImplOptions.PreserveSig)]
 		public static extern int clock();
-		[System.Security.SuppressUnmanagedCodeSecurity()]
-		[MethodImpl(MethodImplOptions.Unmanaged |
-			MethodImplOptions.PreserveSig)]
 		[DllImport("Inventor")]
-		public static extern unsafe void std_String_base_Xran(std._String_base* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
+		public static extern unsafe void std_String_base_Xran(std._String_base* p0);
 		[DllImport("libc")]
+		[System.Security.SuppressUnmanagedCodeSecurity()]
+		[MethodImpl(MethodImplOptions.Unmanaged |
+			MethodImplOptions.PreserveSig)]
 		public static extern unsafe void* memcpy(void* p0, void* p1, 
 			uint p2);
+		[DllImport("libc")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("libc")]
 		public static extern unsafe void* memmove(void* p0, void* p1, 
 			uint p2);
+		[DllImport("Inventor")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("Inventor")]
 		public static extern unsafe void std_String_base_Xlen(std._String_base* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
@@ -753,17 +753,17 @@ namespace WinRay
 			MethodImplOptions.PreserveSig)]
 		public static extern unsafe void* mf(uint p0, 
 			std._DebugHeapTag_t* p1, sbyte* p2, int p3);
+		[DllImport("libc")]
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
-		[DllImport("libc")]
 		public static extern unsafe void free(void* p0);
 		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[MethodImpl(MethodImplOptions.Unmanaged |
 			MethodImplOptions.PreserveSig)]
 		public static extern uint _WinMainCRTStartup();
-		[System.Security.SuppressUnmanagedCodeSecurity()]
 		[DllImport("Inventor")]
+		[System.Security.SuppressUnmanagedCodeSecurity()]
 		public static extern unsafe void SoCallbackAction_addPreCallback(SoCallbackAction* p0, SoType p1, 
 			SoCallbackActionCB p2, void* p3);
         // End P/Invokes
