@@ -876,7 +876,7 @@ namespace WinRay
         /// The element count is the int at offset 4 of the list.
         /// </summary>
         public static unsafe int SbPList_getLength(SbPList* d) {
-            int __retval = (int)(*((int*)((nint)((byte*)d) + 4)));
+            int __retval = *((int*)((nint)((byte*)d) + 4));
             return (__retval);
         }
         
@@ -894,7 +894,7 @@ namespace WinRay
         }
         
         public static unsafe short SoType_getKey(SoType* d) {
-            short __retval = (short)(*((short*)d));
+            short __retval = *((short*)d);
             return (__retval);
         }
         
@@ -961,7 +961,7 @@ namespace WinRay
         public static unsafe int SoSFEnum_assign(SoSFEnum* d, 
             int newvalue) {
             SoSFEnum_setValue(d, newvalue);
-            int __retval = (int)(*((int*)((nint)((byte*)d) + 12)));
+            int __retval = *((int*)((nint)((byte*)d) + 12));
             return (__retval);
         }
         
@@ -971,14 +971,14 @@ namespace WinRay
         /// </summary>
         public static unsafe float SoSFFloat_getValue(SoSFFloat* d) {
             SoField_evaluateIfNeeded((SoField*)d);
-            float __retval = (float)(*((float*)((nint)((byte*)d) + 12)));
+            float __retval = *((float*)((nint)((byte*)d) + 12));
             return (__retval);
         }
         
         public static unsafe float SoSFFloat_assign(SoSFFloat* d, 
             float newvalue) {
             SoSFFloat_setValue(d, newvalue);
-            float __retval = (float)(*((float*)((nint)((byte*)d) + 12)));
+            float __retval = *((float*)((nint)((byte*)d) + 12));
             return (__retval);
         }
         
@@ -1083,7 +1083,7 @@ namespace WinRay
         /// </summary>
         public static unsafe std._Timevec* std_Timevec_assign(std._Timevec* d, 
             std._Timevec* _Right) {
-            *((int*)d) = (int)(*((int*)_Right));
+            *((int*)d) = *((int*)_Right);
             *((int*)_Right) = 0;
             std._Timevec* __retval = d;
             return (__retval);
@@ -1099,21 +1099,21 @@ namespace WinRay
         [SpecialName()]
         public static unsafe std.locale* std_locale_construct(std.locale* d, 
             std.locale* _Right) {
-            *((int*)d) = (int)(*((int*)_Right));
-            std_locale_addRef((int)(*((int*)d)));
+            *((int*)d) = *((int*)_Right);
+            std_locale_addRef(*((int*)d));
             std.locale* __retval = d;
             return (__retval);
         }
         
         public static unsafe int SoSFBool_getValue(SoSFBool* d) {
             SoField_evaluateIfNeeded((SoField*)d);
-            int __retval = (int)(*((int*)((nint)((byte*)d) + 12)));
+            int __retval = *((int*)((nint)((byte*)d) + 12));
             return (__retval);
         }
         
         public static unsafe int SoSFInt32_getValue(SoSFInt32* d) {
             SoField_evaluateIfNeeded((SoField*)d);
-            int __retval = (int)(*((int*)((nint)((byte*)d) + 12)));
+            int __retval = *((int*)((nint)((byte*)d) + 12));
             return (__retval);
         }
         
@@ -1144,13 +1144,13 @@ namespace WinRay
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool eg(FENVIVIKObjectData* d) {
             bool __retval;
-            if (((int)(*((int*)d))) == 0)
+            if ((*((int*)d)) == 0)
                 __retval = false;
-            else if (((int)(*((int*)((nint)((byte*)d) + 4)))) == 0)
+            else if ((*((int*)((nint)((byte*)d) + 4))) == 0)
                 __retval = false;
-            else if (((int)(*((int*)((nint)((byte*)d) + 8)))) == 0)
+            else if ((*((int*)((nint)((byte*)d) + 8))) == 0)
                 __retval = false;
-            else if (((int)(*((int*)((nint)((byte*)d) + 32)))) == 0)
+            else if ((*((int*)((nint)((byte*)d) + 32))) == 0)
                 __retval = false;
             else
                 __retval = true;
@@ -1414,7 +1414,7 @@ namespace WinRay
                     __retval = false;
                 else
                     __retval = true;
-            } // End of conditional section    
+            }
             else {
                 // The entry and exit parameters are where r + t*d equals x1 and x2. With r = 0, d
                 // = -2, x1 = -1 and x2 = 1 they come out as 0.5 and -0.5, so they get swapped.
@@ -1482,9 +1482,9 @@ namespace WinRay
         /// the end, the caller has to bound the walk by the list count.
         /// </summary>
         public static unsafe Object3d** Scene_nextObject(Scene* d) {
-            *((int*)d) = (int)(((int)(*((int*)d))) + 1);
+            *((int*)d) = *((int*)d) + 1;
             Object3d** __retval = (Object3d**)SbPList_index((SbPList*)((nint)((byte*)d) + 8), 
-                (int)(*((int*)d)));
+                *((int*)d));
             return (__retval);
         }
         
@@ -1503,9 +1503,9 @@ namespace WinRay
         /// from Scene_getLightCount applies.
         /// </summary>
         public static unsafe Light** Scene_nextLight(Scene* d) {
-            *((int*)((nint)((byte*)d) + 4)) = (int)(((int)(*((int*)((nint)((byte*)d) + 4)))) + 1);
+            *((int*)((nint)((byte*)d) + 4)) = *((int*)((nint)((byte*)d) + 4)) + 1;
             Light** __retval = (Light**)SbPList_index((SbPList*)((nint)((byte*)d) + 36), 
-                (int)(*((int*)((nint)((byte*)d) + 4))));
+                *((int*)((nint)((byte*)d) + 4)));
             return (__retval);
         }
         
@@ -1782,10 +1782,10 @@ namespace WinRay
         /// </summary>
         public static unsafe int Camera_ringRow(Camera* d, 
             int pos) {
-            while (pos >= ((int)(*((int*)((nint)((byte*)d) + 96)))) * 2 + 6)
-                pos = (int)(pos - (((int)(*((int*)((nint)((byte*)d) + 96)))) * 2 + 6));
+            while (pos >= *((int*)((nint)((byte*)d) + 96)) * 2 + 6)
+                pos -= *((int*)((nint)((byte*)d) + 96)) * 2 + 6;
             while (pos < 0)
-                pos = (int)(pos + (((int)(*((int*)((nint)((byte*)d) + 96)))) * 2 + 6));
+                pos += *((int*)((nint)((byte*)d) + 96)) * 2 + 6;
             int __retval = pos;
             return (__retval);
         }
@@ -2101,7 +2101,7 @@ namespace WinRay
             if (((nint)d) == ((nint)_Right)) {
                 std_basic_string_erase(d, ((uint)(_Roff + _N)), std_basic_string_npos);
                 std_basic_string_erase(d, 0, _Roff);
-            } // End of conditional section        
+            }
             else if (std_basic_string_Grow(d, _N, false)) {
                 std_char_traits_copy((sbyte*)std_basic_string_Myptr(d), 
                     ((sbyte*)(((nint)((byte*)std_basic_string_c_str(_Right))) + _Roff)), 
@@ -2132,7 +2132,7 @@ namespace WinRay
                 // The separate buffer is released with the old capacity + 1 as its size, which
                 // counts the terminator.
                 std_allocator_deallocate((std.allocator*)d, _Ptr, (uint)(((uint)(*((int*)((nint)((byte*)d) + 24)))) + 1u));
-            } // End of conditional section		
+            }
             *((int*)((nint)((byte*)d) + 24)) = 15;
             std_basic_string_Eos(d, _Newsize);
         }
@@ -2183,7 +2183,7 @@ namespace WinRay
             if (((nint)d) == ((nint)_Right)) {
                 std_basic_string_DebugHeap_erase(d, ((uint)(_Roff + _N)), std_basic_string_DebugHeap_npos);
                 std_basic_string_DebugHeap_erase(d, 0, _Roff);
-            } // End of conditional section        
+            }
             else if (std_basic_string_DebugHeap_Grow(d, _N, false)) {
                 std_char_traits_copy((sbyte*)std_basic_string_DebugHeap_Myptr(d), 
                     ((sbyte*)(((nint)((byte*)std_basic_string_DebugHeap_c_str(_Right))) + _Roff)), 
@@ -2214,7 +2214,7 @@ namespace WinRay
                 std_DebugHeapAllocator_deallocate((std._DebugHeapAllocator*)d, 
                     _Ptr, 
                     (uint)(((uint)(*((int*)((nint)((byte*)d) + 24)))) + 1u));
-            } // End of conditional section		
+            }
             *((int*)((nint)((byte*)d) + 24)) = 15;
             std_basic_string_DebugHeap_Eos(d, _Newsize);
         }
@@ -2258,7 +2258,7 @@ namespace WinRay
                 uint _Newsize = 0u;
                 _Newsize = (uint)(((uint)(*((int*)((nint)((byte*)d) + 20)))) - _Count);
                 std_basic_string_Eos(d, _Newsize);
-            } // End of conditional section        
+            }
             std.basic_string* __retval = d;
             return (__retval);
         }
@@ -2294,7 +2294,7 @@ namespace WinRay
                 else
                     _Copy = (uint)(((uint)(*((int*)((nint)((byte*)d) + 20)))));
                 std_basic_string_Tidy(d, true, _Copy);
-            } // End of conditional section        
+            }
             else if (_Newsize == 0u)
                 std_basic_string_Eos(d, 0u);
             return (0u < _Newsize);
@@ -2335,7 +2335,7 @@ namespace WinRay
                 uint _Newsize = 0u;
                 _Newsize = (uint)(((uint)(*((int*)((nint)((byte*)d) + 20)))) - _Count);
                 std_basic_string_DebugHeap_Eos(d, _Newsize);
-            } // End of conditional section        
+            }
             std.basic_string_DebugHeap* __retval = d;
             return (__retval);
         }
@@ -2376,7 +2376,7 @@ namespace WinRay
                 else
                     _Copy = (uint)(((uint)(*((int*)((nint)((byte*)d) + 20)))));
                 std_basic_string_DebugHeap_Tidy(d, true, _Copy);
-            } // End of conditional section        
+            }
             else if (_Newsize == 0u)
                 std_basic_string_DebugHeap_Eos(d, 0u);
             return (0u < _Newsize);
