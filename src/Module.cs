@@ -1271,7 +1271,7 @@ namespace WinRay
         }
         
         /// <summary>
-        /// Intersects the object-space ray r with the cube, one Cube_intersectSlab slab per axis
+        /// Intersects the object-space ray r with the cube, one Cube_intersectSlab call per axis
         /// against half the width, height and depth at offsets 208, 212 and 216. The entry face is
         /// taken, or the exit face when the ray starts inside; the face number is axis * 2, + 1 on
         /// the positive side.
@@ -2179,7 +2179,8 @@ namespace WinRay
             _N = (uint)(std_basic_string_DebugHeap_size(_Right) - _Roff);
             if (_Count < _N)
                 _N = _Count;
-            // Erases the tail first and then the head, for the same reason as in std_basic_string_assign.
+            // Erases the tail first and then the head, for the same reason as in
+            // std_basic_string_assign.
             if (((nint)d) == ((nint)_Right)) {
                 std_basic_string_DebugHeap_erase(d, ((uint)(_Roff + _N)), std_basic_string_DebugHeap_npos);
                 std_basic_string_DebugHeap_erase(d, 0, _Roff);
