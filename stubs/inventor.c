@@ -201,12 +201,12 @@ SbMatrix *SbMatrix_transpose(const SbMatrix *src, SbMatrix *ret) {
 
 /* ---- tokenizer: # comments, commas as blanks, { } [ ], "strings", numbers (incl. 0x hex), words ---- */
 typedef struct Def { struct Def *next; SoNode *node; char name[]; } Def;
-typedef struct { const char *s, *w; int n; double v; Def *defs; jmp_buf jb; } P;
+typedef struct { const char *s, *w; int n; double v; Def *defs; jmp_buf jb; } Parser;
 #define DIG(c) isdigit((unsigned char)(c))
 #define HEX(c) isxdigit((unsigned char)(c))
 
-static _Noreturn void fail(P *p) { longjmp(p->jb, 1); }
-static int number(P *p, const char *s) { /* locale-independent; 0 if s is not a number */
+static _Noreturn void fail(Parser *p) { longjmp(p->jb, 1); }
+static int number(Parser *p, const char *s) { /* locale-independent; 0 if s is not a number */
   double v = 0;
   int neg = *s == '-', digits = 0, frac = 0;
   s += *s == '+' || *s == '-';
@@ -223,7 +223,7 @@ static int number(P *p, const char *s) { /* locale-independent; 0 if s is not a 
   p->v = neg ? -v : v, p->s = s;
   return 1;
 }
-static int tok(P *p) { /* returns 0 at the end, '{' '}' '[' ']', '"' string, 'n' number, 'w' word */
+static int tok(Parser *p) { /* returns 0 at the end, '{' '}' '[' ']', '"' string, 'n' number, 'w' word */
   const char *s = p->s;
   for (;;) {
     while (isspace((unsigned char)*s) || *s == ',') s++;
@@ -244,15 +244,15 @@ static int tok(P *p) { /* returns 0 at the end, '{' '}' '[' ']', '"' string, 'n'
   p->n = (int)(s - p->w), p->s = s;
   return 'w';
 }
-static int peek(P *p) { /* type of the next token; the current token stays */
+static int peek(Parser *p) { /* type of the next token; the current token stays */
   const char *s = p->s, *w = p->w;
   int n = p->n, t = tok(p);
   p->s = s, p->w = w, p->n = n;
   return t;
 }
-static int is(P *p, const char *w) { return (int)strlen(w) == p->n && !strncmp(p->w, w, p->n); }
-static double num(P *p) { return tok(p) != 'n' ? fail(p), 0 : p->v; } /* a number is required */
-static int name(P *p) { /* a DEF or USE name: a word, or +0, +1 … as a writer names the nodes it shares */
+static int is(Parser *p, const char *w) { return (int)strlen(w) == p->n && !strncmp(p->w, w, p->n); }
+static double num(Parser *p) { return tok(p) != 'n' ? fail(p), 0 : p->v; } /* a number is required */
+static int name(Parser *p) { /* a DEF or USE name: a word, or +0, +1 … as a writer names the nodes it shares */
   int k = tok(p);
   return k == 'n' && *p->w == '+' ? (p->n = (int)(p->s - p->w), 'w') : k;
 }
@@ -260,7 +260,7 @@ static int name(P *p) { /* a DEF or USE name: a word, or +0, +1 … as a writer 
 /* ---- reader: nodes with defaults, fields, DEF/USE ---- */
 static int owns(int t, int ft) { return ft == t || ft == types[t].parent; }
 static int isgroup(int t) { return t == T_GROUP || t == T_SEP; }
-static int nf(char kind) { return kind == 'r' ? 4 : kind == 'v' || kind == 'C' ? 3 : 1; } /* floats per value */
+static int floatsPerValue(char kind) { return kind == 'r' ? 4 : kind == 'v' || kind == 'C' ? 3 : 1; }
 static SoNode *mknode(int t) {
   SoNode *n = calloc(1, types[t].size);
   n->type.data = (short)t;
@@ -269,13 +269,13 @@ static SoNode *mknode(int t) {
     char k = fields[i].kind, *f = (char *)n + fields[i].off;
     void *v = f + 12;
     if (!owns(t, fields[i].type) || k == 'i') continue;
-    if (k == 'C' || k == 'F') ((SoField *)f)->num = 1, v = ((SoField *)f)->values = malloc(nf(k) * sizeof(float));
+    if (k == 'C' || k == 'F') ((SoField *)f)->num = 1, v = ((SoField *)f)->values = malloc(floatsPerValue(k) * sizeof(float));
     if (k == 'b') *(int *)v = (int)fields[i].d[0];
-    else memcpy(v, fields[i].d, nf(k) * sizeof(float));
+    else memcpy(v, fields[i].d, floatsPerValue(k) * sizeof(float));
   }
   return n;
 }
-static void readfield(P *p, SoNode *n) { /* current token: the field name */
+static void readfield(Parser *p, SoNode *n) { /* current token: the field name */
   int i, k, t = n->type.data;
   for (i = 0; i < NFIELDS && !(owns(t, fields[i].type) && is(p, fields[i].name)); i++) {}
   if (i == NFIELDS) { /* not kept: skip a [ list ], a run of numbers, or one word/string */
@@ -290,7 +290,7 @@ static void readfield(P *p, SoNode *n) { /* current token: the field name */
   float *v = (float *)(f + 12);
   double a[4], l, s;
   if (kind == 'f' || kind == 'v')
-    for (k = 0; k < nf(kind); k++) v[k] = (float)num(p);
+    for (k = 0; k < floatsPerValue(kind); k++) v[k] = (float)num(p);
   else if (kind == 'b') {
     if ((k = tok(p)) == 'n') *(int *)v = p->v != 0;
     else if (k == 'w' && (is(p, "TRUE") || is(p, "FALSE"))) *(int *)v = is(p, "TRUE");
@@ -315,7 +315,7 @@ static void readfield(P *p, SoNode *n) { /* current token: the field name */
     im->size.v[0] = d ? (short)a[0] : 0, im->size.v[1] = d ? (short)a[1] : 0;
   } else { /* MF: one value or a [ list ] */
     SoField *m = (SoField *)f;
-    int c = nf(kind), cnt = 0, list = peek(p) == '[';
+    int c = floatsPerValue(kind), cnt = 0, list = peek(p) == '[';
     float *vals = NULL;
     if (list) tok(p);
     do {
@@ -332,7 +332,7 @@ static void addchild(SoNode *g, SoNode *c) {
   SbPList_expand(l, l->count + 1);
   l->items[l->count - 1] = c, c->refcount++;
 }
-static SoNode *readnode(P *p) { /* current token: its first word; NULL for a skipped unknown node */
+static SoNode *readnode(Parser *p) { /* current token: its first word; NULL for a skipped unknown node */
   const char *nm = NULL;
   int nl = 0, t, k;
   Def *d;
@@ -396,7 +396,7 @@ SoSeparator *SoDB_readAll(SoInput *in) {
   if (!s || strncmp(s, "#Inventor V2", 12)) return NULL;
   while (*e && *e != '\n' && strncmp(e, "ascii", 5)) e++;
   if (strncmp(e, "ascii", 5)) return NULL;
-  P p = {.s = s};
+  Parser p = {.s = s};
   SoNode *volatile root = NULL;
   if (!setjmp(p.jb))
     for (int k = (root = mknode(T_SEP), 0); (k = tok(&p));) {
@@ -470,9 +470,9 @@ static int cvisit(SoCallbackAction *a, SoNode *n) { /* returns 2 on abort */
   if (t == T_XF) transform(s, (SoTransform *)n);
   else if (t == T_MAT) { /* values[0] of the 4 colors, shininess, transparency */
     float *d = s->ambient.v;
-    for (int i = 0; i < 6; d += nf(i++ < 4 ? 'C' : 'F')) {
+    for (int i = 0; i < 6; d += floatsPerValue(i++ < 4 ? 'C' : 'F')) {
       SoField *f = (SoField *)((char *)n + offsetof(SoMaterial, ambientColor) + i * sizeof(SoMFColor));
-      if (f->num) memcpy(d, f->values, nf(i < 4 ? 'C' : 'F') * sizeof(float));
+      if (f->num) memcpy(d, f->values, floatsPerValue(i < 4 ? 'C' : 'F') * sizeof(float));
     }
   } else if (t == T_TEX) {
     SoSFImage *im = &((SoTexture2 *)n)->image;
